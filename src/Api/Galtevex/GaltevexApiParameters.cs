@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+
+namespace FENLARIA.TMS7.DTO.Api.Galtevex
+{
+    /// <summary>
+    /// 数据对接
+    /// </summary>
+    [DataContract]
+    public class GaltevexApiParameters
+    {
+
+    }
+    /// <summary>
+    /// Only members marked DataMember take part in DataContract serialization. Neither property
+    /// below carries that attribute.
+    /// </summary>
+    [DataContract]
+    public class TransitAddressParameter
+    {
+        /// <summary>
+        /// 订单号
+        /// </summary>
+        public string? ORDER_GID { get; set; }
+        /// <summary>
+        /// Both properties are declared as nullable reference types, so callers must allow for
+        /// either one being null.
+        /// </summary>
+        public string? TTID { get; set; }
+    }
+}

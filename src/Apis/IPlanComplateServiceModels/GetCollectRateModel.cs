@@ -1,0 +1,15 @@
+using Quantum.FrameWorkCore.EFEx.DynamicSearch;
+
+namespace FENLARIA.TMS7.DTO.Apis.IPlanComplateServiceModels
+{
+    public class GetCollectRateModel
+    {
+        public GetCollectRateModel()
+        {
+        }
+        /// <summary>
+        /// All filtering comes from the dynamic search parameters.
+        /// </summary>
+        public SearchParameters p { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class ArrivalRecordRequest
+    {
+        public string ShipmentGid { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class AutoMergeShipmentInvoiceByWebWorkModel
+    {
+        public string ttid { get; set; }
+        public List<string> serviceProviderGIDs { get; set; }
+        public string transportModeGID { get; set; }
+        public string beginDate { get; set; }
+        public string endDate { get; set; }
+        public string domainName { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using FENLARIA.TMS7.DTO.Other;
+
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class BatchRefreshShipmentInvoiceModel
+    {
+        public string ttid { get; set; }
+        public StatementSaveByMsgDTO statementDTO { get; set; }
+    }
+}

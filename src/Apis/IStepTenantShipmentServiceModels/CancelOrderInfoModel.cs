@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class CancelOrderInfoModel
+    {
+        public string ttid { get; set; }
+        public List<string> orderGIDs { get; set; }
+    }
+}

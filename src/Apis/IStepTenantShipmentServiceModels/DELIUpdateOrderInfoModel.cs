@@ -1,0 +1,10 @@
+using FENLARIA.TMS7.DTO.Api;
+
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class DELIUpdateOrderInfoModel
+    {
+        public OrderAndUdfDTO orderInfoDto { get; set; }
+        public string ttID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Quantum.FrameWorkCore.EFEx.DynamicSearch;
+
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class GetOrderAndLineListModel
+    {
+        public string ttid { get; set; }
+        public SearchParameters searchParameters { get; set; }
+    }
+}

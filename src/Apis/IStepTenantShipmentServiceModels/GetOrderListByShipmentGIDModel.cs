@@ -1,0 +1,8 @@
+namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
+{
+    public class GetOrderListByShipmentGIDModel
+    {
+        public string ttId { get; set; }
+        public string shipmentGID { get; set; }
+    }
+}

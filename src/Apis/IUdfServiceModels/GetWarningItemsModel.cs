@@ -1,0 +1,7 @@
+namespace FENLARIA.TMS7.DTO.Apis.IUdfServiceModels
+{
+    public class GetWarningItemsModel
+    {
+
+    }
+}

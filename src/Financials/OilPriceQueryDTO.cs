@@ -1,0 +1,74 @@
+using System;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.UDF;
+
+namespace FENLARIA.TMS7.DTO.Financials
+{
+    /// <summary>
+    /// This DTO adds query and display fields to UdfDTO. Note that it uses EXPIRATION_DATE, whereas
+    /// the edit DTO names the same date EXPRIRE_DATE.
+    /// </summary>
+    public class OilPriceQueryDTO: UdfDTO
+    {
+        /// <summary>
+        /// GUID
+        /// </summary>
+        [DTOQuery(IsHidden = true)]
+        public String GUID { get; set; }
+		
+        /// <summary>
+        /// 省份
+        /// </summary>
+		public String ProvinceID { get; set; }
+        /// <summary>
+        /// This is the weight-based gasoline price, shown in query results alongside its
+        /// volume-based counterpart.
+        /// </summary>
+        public Decimal GASOLINE_UNIT_WEIGHT_PRICE { get; set; }
+		/// <summary>
+        /// 汽油对吨升系数
+        /// </summary>
+        public Decimal GASOLINE_UNIT_VOLUME_PRICE { get; set; }
+        /// <summary>
+        /// This is the weight-based diesel price, shown in query results.
+        /// </summary>
+        public Decimal DIESEL_OIL_UNIT_WEIGHT_PRICE { get; set; }
+		/// <summary>
+        /// 柴油对吨升系数
+        /// </summary>
+        public Decimal DIESEL_OIL_UNIT_VOLUME_PRICE { get; set; }
+		/// <summary>
+        /// 生效日期
+        /// </summary>
+        public DateTime EFFECTIVE_DATE { get; set; }
+		/// <summary>
+        /// 失效日期
+        /// </summary>
+        public DateTime? EXPIRATION_DATE { get; set; }
+		/// <summary>
+        /// 失效原因
+        /// </summary>
+        [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.Configration.ITMSPrivateSysCodeConvert), "OilPriceInvalidReasonPSC")]
+        public String INVALID_REASON_PSC { get; set; }
+		/// <summary>
+        /// 创建人。
+        /// </summary>
+        public String CREATED_BY { get; set; }
+		/// <summary>
+        /// 创建时间。
+        /// </summary>
+        public DateTime CREATED_DATE { get; set; }
+		/// <summary>
+        /// 修改人。
+        /// </summary>
+        public String UPDATED_BY { get; set; }
+		/// <summary>
+        /// 修改时间。
+        /// </summary>
+        public DateTime? UPDATED_DATE { get; set; }
+		/// <summary>
+        /// 域名。
+        /// </summary>
+        public String DOMAIN_NAME { get; set; }
+	}
+}

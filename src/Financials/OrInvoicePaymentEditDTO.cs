@@ -1,0 +1,97 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.UDF;
+using System.Runtime.Serialization;
+using FENLARIA.Contract.ConvertValue.Configration;
+
+namespace FENLARIA.TMS7.DTO.Financials
+{
+    /// <summary>
+    /// 支付记录详情
+    /// </summary>
+    public class OrInvoicePaymentEditDTO:UdfDTO
+    {
+	/// <summary>  
+	/// 账单GID
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("", CType = DTOEditAttribute.ControlType.HiddenInput)]
+        public string INVOICE_GID {get;set;}  
+	/// <summary>  
+	/// 行ID
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("", CType = DTOEditAttribute.ControlType.HiddenInput)]
+        public decimal LINE_ID {get;set;}  
+	/// <summary>  
+	/// 付款方式
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListDefaultValue = "")]
+        [ConvertValueAttribute(typeof(ITMSPrivateSysCodeConvert),"PayMethod")]		
+        public string PAY_METHOD_SC {get;set;}  
+	/// <summary>  
+	/// 付款日期
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DateInput)]
+        public System.DateTime? PAY_DATE {get;set;}  
+	/// <summary>  
+	/// 电子交易凭证编号
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息")]
+        public string REFERENCE_NO {get;set;}  
+	/// <summary>  
+	/// 实际收款（付款）
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息", IsNegativeNumber = true)]
+
+        public decimal ACTUAL_AMOUNT {get;set;}  
+	/// <summary>  
+	/// 操作人
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息")]
+        public string PAYMENT_BY {get;set;}  
+	/// <summary>  
+	/// 操作时间
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DateInput)]
+        public System.Nullable<System.DateTime> PAYMENT_DATE {get;set;}  
+	/// <summary>  
+	/// 备注
+	///<para>[IsAutoCode] : False</para>
+	///<para>[IsAutoFlow] : False</para>
+	/// </summary><br />
+
+		[DataMember]
+		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.MultiLineText)]
+        public string REMARK {get;set;}
+    }
+}

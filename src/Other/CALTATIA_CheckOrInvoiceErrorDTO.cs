@@ -1,0 +1,103 @@
+using System.ComponentModel.DataAnnotations;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+
+namespace FENLARIA.TMS7.DTO.Other
+{
+    /// <summary>
+    /// Row that failed the check. It keeps the input columns and adds three flags that say why the
+    /// row failed.
+    /// </summary>
+    public class CALTATIA_CheckOrInvoiceErrorDTO
+    {
+        /// <summary>
+        /// 区域
+        /// </summary>
+        /// <value></value>
+        public string REGION { get; set; }
+
+        /// <summary>
+        /// 车架号
+        /// </summary>
+        /// <value></value>
+        [PrimaryKey]
+        [Required]
+        public string CHASSIS_NO { get; set; }
+
+        /// <summary>
+        /// 发动机号
+        /// </summary>
+        /// <value></value>
+        public string ENGINE_NO { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        /// <value></value>
+        public decimal QUANTITY { get; set; }
+
+        /// <summary>
+        /// 发票号
+        /// </summary>
+        /// <value></value>
+        public string INVOICE_NO { get; set; }
+
+        /// <summary>
+        /// 发票金额
+        /// </summary>
+        /// <value></value>
+        public decimal SHIPMENT_INVOICE_AMOUNT { get; set; }
+
+        /// <summary>
+        /// 发票开具单位
+        /// </summary>
+        /// <value></value>
+        [Required]
+        public string SHIPMENT_INVOICE_COMPANY { get; set; }
+
+        /// <summary>
+        /// 子品牌
+        /// </summary>
+        /// <value></value>
+        public string CHILD_BRAND { get; set; }
+
+        /// <summary>
+        /// 车队
+        /// </summary>
+        /// <value></value>
+        public string SHIPMENT_FLEET { get; set; }
+
+        /// <summary>
+        /// 开票人员.
+        /// </summary>
+        /// <value></value>
+        public string INVOICE_COMPANY_NAME { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        /// <value></value>
+        public string REMARK { get; set; }
+
+        /// <summary>
+        /// 是否换车架
+        /// </summary>
+        /// <value></value>
+        public decimal? CHANGE_TRUCK_CHASSIS { get; set; }
+
+        /// <summary>
+        /// 是否未入库。Y - 未入库；空 - 已经入库
+        /// </summary>
+        /// <value></value>
+        public string IS_INBOUND { get; set; }
+        /// <summary>
+        /// 是否存在供货单。Y-存在，N-未发现
+        /// </summary>
+        /// <value></value>
+        public string IS_SHIPMENT { get; set; }
+        /// <summary>
+        /// 是否未确认收货。Y-未确认；空-已确认
+        /// </summary>
+        /// <value></value>
+        public string IS_CONFIRM { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using FENLARIA.Contract.DTO.Base;
+using FENLARIA.TMS7.DTO.Shipment;
+using FENLARIA.TMS7.DTO.SourceConfig;
+using System.ComponentModel.DataAnnotations;
+
+namespace FENLARIA.TMS7.DTO.ToolTip
+{
+	/// <summary>
+	/// Inherits the stop query fields unchanged.
+	/// </summary>
+	public class ToolTipShipmentStopDTO: ShipmentStopQueryDTO
+
+	{
+		public ToolTipShipmentStopDTO()
+		{
+
+		}
+	}
+}
