@@ -1,6 +1,4 @@
-using Quantum.FrameWorkCore.StandardLib.WMS.Inbound;
 using FENLARIA.Contract.Common;
-using FENLARIA.Contract.Enum;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

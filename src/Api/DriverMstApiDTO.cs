@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.Framework.Core.ComponentModel;
 
 using System;
 using System.ComponentModel.DataAnnotations;

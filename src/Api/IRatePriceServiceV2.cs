@@ -1,10 +1,6 @@
-using FENLARIA.Basefinity.DTO;
-using FENLARIA.LoginInfo.DTO;
 using FENLARIA.Mobile.DTO.Edit;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using FENLARIA.Mobile.DTO.IB;
-using FENLARIA.Mobile.DTO.OB;
 
 namespace FENLARIA.TMS7.DTO.Api
 {

@@ -1,5 +1,3 @@
-using Quantum.Framework.Core.Attribute;
-using FENLARIA.Contract.Common.Entity.TransBase.TransOrders;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,3 @@
-using Quantum.Framework.Core.Attribute;
-using Quantum.Framework.Core.Dto;
-using Quantum.Framework.Core.Entity;
-using FENLARIA.Contract.Common.Entity.TransBase.TransOrders;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.TMS7.DTO.Query;
 
 
 namespace FENLARIA.TMS7.DTO.Api

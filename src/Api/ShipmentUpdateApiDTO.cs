@@ -1,5 +1,3 @@
-using Quantum.FrameWorkCore.ORM.Salmon.DataContext.Attribute;
-using Quantum.FrameWorkCore.ORM.Salmon.DBAccess.Helper;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;

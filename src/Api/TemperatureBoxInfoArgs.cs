@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using FENLARIA.Mobile.DTO.Generic.TMS;
 
 namespace FENLARIA.TMS7.DTO.Api
 {

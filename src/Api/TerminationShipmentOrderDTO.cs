@@ -1,8 +1,3 @@
-using FENLARIA.Contract.Common.DTO;
-using Quantum.Framework.Core.Attribute;
-using Quantum.Framework.Core.Dto;
-using Quantum.Framework.Core.Entity;
-using FENLARIA.Contract.Common.Entity.TransBase.TransOrders;
 using System.CodeDom;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using FENLARIA.Common.Util;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations; 
 

@@ -1,4 +1,3 @@
-using FENLARIA.Common.Util;
 
 namespace FENLARIA.TMS7.DTO.AppFenlaria360
 {

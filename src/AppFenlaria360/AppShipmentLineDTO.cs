@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FENLARIA.TMS7.DTO.OrderManagement;
-using FENLARIA.TMS7.DTO.OrderManagement.Base;
 
 namespace FENLARIA.TMS7.DTO.AppFenlaria360
 {

@@ -1,6 +1,4 @@
-using FENLARIA.Common.Util;
 using FENLARIA.TMS7.DTO.AppFenlaria360.Base;
-using FENLARIA.TMS7.DTO.Transaction;
 using System.Collections.Generic;
 
 namespace FENLARIA.TMS7.DTO.AppFenlaria360

@@ -1,4 +1,3 @@
-using FENLARIA.Common.Util;
 using System;
 using System.Collections.Generic;
 

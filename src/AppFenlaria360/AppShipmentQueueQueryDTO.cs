@@ -1,4 +1,3 @@
-using FENLARIA.Common.Util;
 using FENLARIA.TMS7.DTO.Shipment;
 using System;
 

@@ -1,4 +1,3 @@
-using FENLARIA.Common.Util;
 using FENLARIA.TMS7.DTO.AppFenlaria360.Base;
 using System;
 using System.ComponentModel.DataAnnotations;

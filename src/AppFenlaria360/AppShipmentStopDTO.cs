@@ -94,6 +94,6 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360
         /// <summary>
         /// A camelCase field with no initializer, so it may be null.
         /// </summary>
-        public List<ShipmentLineItemPickUpQueryDTO> pickUpQueryDTOs { get; set; }
+        public List<ShipmentLineItemQueryDTO> pickUpQueryDTOs { get; set; }
     }
 }

@@ -24,7 +24,7 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360
         /// Pickup data may come as text here or as the parsed list below.
         /// </summary>
         public string itemPickUpQuery { get; set; }
-        public List<ShipmentLineItemPickUpQueryDTO> itemPickUpQueryDTOs { get; set; }
+        public List<ShipmentLineItemQueryDTO> itemPickUpQueryDTOs { get; set; }
 
     }
 }

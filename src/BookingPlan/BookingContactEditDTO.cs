@@ -1,5 +1,4 @@
 using FENLARIA.TMS7.DTO.Attributes;
-using FENLARIA.TMS7.Enums.BookingPlan;
 
 namespace FENLARIA.TMS7.DTO.BookingPlan
 {

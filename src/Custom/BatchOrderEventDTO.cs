@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWorkCore.WebUI.FileTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 namespace FENLARIA.TMS7.DTO.Custom
 {

@@ -1,5 +1,3 @@
-using QFramework.Common.EnumModel;
-using QFramework.Common.Extension;
 using System;
 
 namespace FENLARIA.TMS7.DTO.Enum

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.AttributeTool.Model;
 using System;
 
 namespace FENLARIA.TMS7.DTO.Event

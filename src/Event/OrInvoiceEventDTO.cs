@@ -2,8 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Statement.DTO;
-using FENLARIA.TMS7.DTO.CostManage;
 using FENLARIA.TMS7.DTO.OrderInfo;
 using System;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.DTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue;

@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
-using FENLARIA.TMS7.Convert;
 using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Event

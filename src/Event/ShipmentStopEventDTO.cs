@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue;
-using FENLARIA.Contract.ConvertValue.TMS7.ESB;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Contract.ConvertValue.Configration;
 

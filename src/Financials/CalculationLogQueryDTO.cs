@@ -1,3 +1,5 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+
 namespace FENLARIA.TMS7.DTO.Financials
 {
     /// <summary>

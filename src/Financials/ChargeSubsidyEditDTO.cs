@@ -2,6 +2,11 @@ using System.ComponentModel;
 using FENLARIA.Contract.ConvertValue.Mobile;
 using System.ComponentModel.DataAnnotations;
 using FENLARIA.Configration.DTO.Query;
+using System.Runtime.Serialization;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.UDF;
+using FENLARIA.Contract.ConvertValue.Configration;
+using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

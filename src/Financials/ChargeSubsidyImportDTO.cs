@@ -1,4 +1,9 @@
 using FENLARIA.Contract.ConvertValue.Mobile;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using FENLARIA.Contract.ConvertValue.Configration;
+using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

@@ -1,4 +1,8 @@
 using FENLARIA.Contract.ConvertValue.Mobile;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.UDF;
+using FENLARIA.Contract.ConvertValue.Configration;
+using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

@@ -1,4 +1,3 @@
-using FENLARIA.Contract.Common.DTO;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

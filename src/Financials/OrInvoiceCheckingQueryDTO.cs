@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.DTO.Financials;
 using FENLARIA.TMS7.DTO.Enum;
 using FENLARIA.TMS7.DTO.Financials;
-using FENLARIA.TMS7.DTO.JsonExecMethod;
 using AutoMapper;
 using FENLARIA.TMS7.DTO.OrderInfo;
 

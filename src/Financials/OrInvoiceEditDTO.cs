@@ -1,10 +1,7 @@
-using Quantum.FrameWorkCore.DataAccess.Page;
-using Quantum.FrameWorkCore.DataAccess.Query;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.TMS7.Entities;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -2,12 +2,8 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.TMS7.DTO.OrderInfo;
-using FENLARIA.TMS7.DTO.Consolidation;
-using FENLARIA.Contract.Common.Core.Register;
-using FENLARIA.Contract.ConvertValue.System;
 using FENLARIA.Contract.ConvertValue.Cloud;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.SystemConfig;
 using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Financials

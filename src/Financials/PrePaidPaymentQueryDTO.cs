@@ -7,7 +7,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.DTO.CostManagement;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 namespace FENLARIA.TMS7.DTO.Financials

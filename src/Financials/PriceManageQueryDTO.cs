@@ -1,7 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.DTO.Contract;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.TMS7.DTO.Financials

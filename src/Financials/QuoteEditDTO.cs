@@ -1,6 +1,5 @@
 using FENLARIA.Contract.ConvertValue.Configration;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.TMS7.DTO.Contract;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -4,7 +4,6 @@ using FENLARIA.Configration.DTO.Query;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Quantum.Infrastructure.Validate;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

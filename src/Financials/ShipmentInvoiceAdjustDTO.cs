@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.WebUI.ComplexUtitlityDTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;

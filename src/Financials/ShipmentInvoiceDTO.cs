@@ -1122,6 +1122,6 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// CostShareItem
         /// </summary>
         [Display(Name = "CostShareItem")]
-        public System.Collections.Generic.List<CostShareItemModel> CostShareItem { get; set; } = new System.Collections.Generic.List<CostShareItemModel>();
+        public System.Collections.Generic.List<FENLARIA.TMS7.DTO.ShipmentInvoiceModel.CostShareItemModelDTO> CostShareItem { get; set; } = new System.Collections.Generic.List<FENLARIA.TMS7.DTO.ShipmentInvoiceModel.CostShareItemModelDTO>();
     }
 }

@@ -1,10 +1,8 @@
-using FENLARIA.TMS7.Domain.Financials;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Newtonsoft.Json;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.Domain.Template;
 
 
 namespace FENLARIA.TMS7.DTO.Financials

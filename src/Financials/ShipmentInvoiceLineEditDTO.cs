@@ -4,8 +4,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Newtonsoft.Json;
 using FENLARIA.Contract.ConvertValue.Configration;
 using System.Runtime.Serialization;
-using FENLARIA.TMS7.Domain.Template;
-using FENLARIA.TMS7.Domain.Financials;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 namespace FENLARIA.TMS7.DTO.Financials

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.QueryModel.Filter;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using FENLARIA.Contract.ConvertValue.Cloud;

@@ -1,15 +1,11 @@
-using Quantum.FrameWorkCore.DTO.Condition;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using Quantum.FrameWorkCore.DTO.DTOConvertAttribute;
-using Quantum.FrameWorkCore.DTO.CustomAttribute;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DTO.DTOValidateAttribute;
 
 namespace FENLARIA.TMS7.DTO.Financials
 {

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.WebUI.Base;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.TMS7.DTO.Shipment;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ApproveTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 
 namespace FENLARIA.TMS7.DTO.Financials

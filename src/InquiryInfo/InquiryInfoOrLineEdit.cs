@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.ObjectModeling;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.TMS7.DTO.Other;
 using System;

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.ObjectModeling;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;

@@ -1,5 +1,3 @@
-using Quantum.FrameWorkCore.BusinessModel;
-using Quantum.FrameWorkCore.ObjectModeling;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;

@@ -3,7 +3,6 @@ using SerializableAttribute = System.SerializableAttribute;
 using RunTimeSerializableAttribute = System.Runtime.Serialization.DataContractAttribute;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 using System;
-using Quantum.Framework.Infrastructure;
 
 
 namespace FENLARIA.TMS7.DTO.Model

@@ -4,7 +4,6 @@ using RunTimeSerializableAttribute = System.Runtime.Serialization.DataContractAt
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 using System;
 using System.Collections.Generic;
-using Quantum.Framework.Infrastructure;
 
 namespace FENLARIA.TMS7.DTO.Model
 {

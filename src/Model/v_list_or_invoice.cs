@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.Framework.Infrastructure.DDDExtension;
-using FENLARIA.TMS7.Model.Models;
 
 namespace FENLARIA.TMS7.DTO.Model
 {

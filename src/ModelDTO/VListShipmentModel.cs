@@ -1,4 +1,3 @@
-using Quantum.Framework.Core.StandardLib.Att;
 using System;
 
 namespace FENLARIA.TMS7.DTO.ModelDTO

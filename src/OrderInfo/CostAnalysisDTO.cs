@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.DependencyInjection;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.Contract.ConvertValue.TMS7;

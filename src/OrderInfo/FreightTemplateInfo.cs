@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.OrderInfo.OrderOPInfoQuery;
 
 namespace FENLARIA.TMS7.DTO.OrderInfo
 {

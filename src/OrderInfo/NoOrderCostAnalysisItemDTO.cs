@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore;
-using Quantum.FrameWorkCore.DependencyInjection;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.Contract.ConvertValue.TMS7;

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.DTO.OrderLocation;
 
 namespace FENLARIA.TMS7.DTO.OrderInfo
 {

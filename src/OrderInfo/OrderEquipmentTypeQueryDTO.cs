@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.IDTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 

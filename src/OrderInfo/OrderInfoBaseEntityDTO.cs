@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Cloud.Framework.DTO.WebUI;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.TMS7.DTO.ModelDTO;
 using System;

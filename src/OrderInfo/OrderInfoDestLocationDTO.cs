@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using FENLARIA.Configration.DTO.IBD2;
 using FENLARIA.Configration.DTO.Enum;
 
 using FENLARIA.Configration.DTO.Query;

@@ -3,14 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWork.Extends;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
-using FENLARIA.Configration.DTO.Query.Zone;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.Helpers.NumericHelper;
-using FENLARIA.DT.Enum.StatusSyncEnums;
 using FENLARIA.TMS7.DTO.Pod;
 using ReadingOnlyAttribute = System.ComponentModel.ReadOnlyAttribute;
  

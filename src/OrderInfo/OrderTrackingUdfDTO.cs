@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Quantum.FrameWorkCore.Attribute;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 

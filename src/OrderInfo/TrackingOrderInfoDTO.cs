@@ -1,10 +1,8 @@
 using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.StatusBar.DTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.TMS7.Configration.IDTO.OrderInfoConfig;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using static System.Runtime.CompilerServices.RuntimeHelpers;

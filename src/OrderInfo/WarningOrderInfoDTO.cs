@@ -1,9 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
-using FENLARIA.Contract.Common.CustomAttribute;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.RoleManage.IService.IPermission;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.DTO.ShipmentModel;
 using System.Collections.Generic;
 
 namespace FENLARIA.TMS7.DTO.OrderInfoModel
@@ -20,7 +19,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfoModel
         /// <summary>
         /// 运输任务
         /// </summary>
-        public ShipmentModel.ShipmentModel Shipment { get; set; }
+        public ModelDTO.ShipmentModel Shipment { get; set; }
     }
 
     /// <summary>
@@ -40,7 +39,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfoModel
         /// <summary>
         /// 运输任务
         /// </summary>
-        public List<ShipmentModel.ShipmentModel> shipmentModels { get; set; }
+        public List<ModelDTO.ShipmentModel> shipmentModels { get; set; }
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using FENLARIA.TMS7.Utility;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.Utility;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using FENLARIA.TMS7.DTO.OrderInfoModel;
-using FENLARIA.TMS7.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.Utility;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.TMS7.DTO.OrderMovement

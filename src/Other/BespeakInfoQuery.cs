@@ -1,9 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.ConvertValue.Common;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
-using FENLARIA.Contract.ConvertValue.TMS;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using System;
 using System.Runtime.Serialization;

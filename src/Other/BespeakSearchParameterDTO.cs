@@ -1,5 +1,4 @@
 using System;
-using Quantum.FrameWorkCore.Extensions.Serialization.Attributes;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.TMS7.DTO.Other

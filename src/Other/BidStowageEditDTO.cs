@@ -5,16 +5,11 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using Newtonsoft.Json;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.Mobile;
-using FENLARIA.TMS7.DTO.BHTAuth;
-using FENLARIA.TMS7.DTO.BidBill;
-using FENLARIA.TMS7.DTO.BidDetail;
-using FENLARIA.TMS7.DTO.CtnrMFT;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Utility;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

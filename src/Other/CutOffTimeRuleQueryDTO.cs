@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.ConvertValue.CMS;
 using FENLARIA.Contract.ConvertValue.Configration;
 using System;
 

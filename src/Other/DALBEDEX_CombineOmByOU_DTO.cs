@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.TMS7.DTO.Plan;
-using Quantum.FrameWorkCore.Model;
 using FENLARIA.TMS7.DTO.Shipment;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.TMS7.Enum.ControlDisplay;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

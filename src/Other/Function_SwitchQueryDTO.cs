@@ -1,5 +1,3 @@
-using Quantum.FrameWorkCore.WebUI.AttributeTool.QueryAttribute;
-using Quantum.FrameWorkCore.WebUI.QueryAttribute.GridViewColumTool;
 namespace FENLARIA.TMS7.DTO.Other
 {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.AttributeTool.QueryAttribute;
-using Quantum.FrameWorkCore.WebUI.QueryAttribute.GridViewColumTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 namespace FENLARIA.TMS7.DTO.Other

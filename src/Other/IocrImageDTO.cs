@@ -1,5 +1,4 @@
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.General;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.TMS7.DTO.Apis.IWebWorkModels;
 

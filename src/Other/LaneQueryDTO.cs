@@ -3,15 +3,8 @@ using System.Runtime.Serialization;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.Configration.Utility;
-using FENLARIA.TMS7.DTO.Region;
-using FENLARIA.TMS7.DTO.Location;
-using FENLARIA.TMS7.DTO.TransportMode;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.TMS7.DTO.Equipment;
-using FENLARIA.TMS7.Configration.Enum;
-using FENLARIA.TMS7.DTO.FileExcute;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

@@ -5,15 +5,10 @@ using System.Security.Cryptography;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.ConvertValue.Common;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.TMS7.DTO.Location;
-using FENLARIA.TMS7.DTO.Order;
 using FENLARIA.TMS7.DTO.Shipment;
-using FENLARIA.TMS7.DTO.StopoffSchedule;
-using FENLARIA.TMS7.DTO.StopoffScheduleCharge;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

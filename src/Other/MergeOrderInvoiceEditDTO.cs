@@ -1,7 +1,6 @@
 namespace FENLARIA.TMS7.DTO.Other;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWorkCore.Entites.DB;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 

@@ -1,10 +1,7 @@
 namespace FENLARIA.TMS7.DTO.Other;
 using System;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.Entites.DB;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Authorities;
-using Quantum.FrameWorkCore.WebUI.Models;
     
 
 

@@ -4,7 +4,6 @@ using System;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.TMS7.DTO.Other.AttributeValidate;
 using FENLARIA.Contract.ConvertValue.TMS7;   
     /// <summary>
     /// Planned SP and TM codes with the assigned domain for a movement. ARRIVAL_TIME is not

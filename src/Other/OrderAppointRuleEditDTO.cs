@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.Core.Version;
-using Quantum.FrameWorkCore.DTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Configration.DTO.Query;
@@ -13,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

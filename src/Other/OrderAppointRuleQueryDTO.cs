@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.TMS7.DTO.Configration;
 using System;
 namespace FENLARIA.TMS7.DTO.Other
 {

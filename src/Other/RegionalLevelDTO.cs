@@ -280,7 +280,7 @@ namespace FENLARIA.TMS7.DTO.Other
         /// 起始地地址
         /// </summary>
         [DataMember]
-        [DTOEdit("起始地", CType = DTOEditAttribute.ControlType.Pr_AddressBar, DefaultValueByID = nameof(SRC_COUNTRY_CODE_ID), CityByID = nameof(SRC_CITY_ID), ProvinceByID = nameof(SRC_PROVINCE_ID), CountyByID = nameof(SRC_STREET_COUNTY_ID), StreetByID = nameof(SRC_STREET_NAME), URL = nameof(WebAPI.ServiceController.CommonData.GoogleMapController.GetAddress))]
+        [DTOEdit("起始地", CType = DTOEditAttribute.ControlType.Pr_AddressBar, DefaultValueByID = nameof(SRC_COUNTRY_CODE_ID), CityByID = nameof(SRC_CITY_ID), ProvinceByID = nameof(SRC_PROVINCE_ID), CountyByID = nameof(SRC_STREET_COUNTY_ID), StreetByID = nameof(SRC_STREET_NAME), URL = nameof(FENLARIA.Cloud.WebAPI.ServiceController.CommonData.GoogleMapController.GetAddress))]
         public virtual string SRC_ADDRESS_BAR { get; set; }
 
         #endregion
@@ -492,7 +492,7 @@ namespace FENLARIA.TMS7.DTO.Other
         /// 目的地地址
         /// </summary>
         [DataMember]
-        [DTOEdit("目的地", CType = DTOEditAttribute.ControlType.Pr_AddressBar, DefaultValueByID = nameof(DEST_COUNTRY_CODE_ID), CityByID = nameof(DEST_CITY_ID), ProvinceByID = nameof(DEST_PROVINCE_ID), CountyByID = nameof(DEST_STREET_COUNTY_ID), StreetByID = nameof(DEST_STREET_NAME), URL = nameof(WebAPI.ServiceController.CommonData.GoogleMapController.GetAddress))]
+        [DTOEdit("目的地", CType = DTOEditAttribute.ControlType.Pr_AddressBar, DefaultValueByID = nameof(DEST_COUNTRY_CODE_ID), CityByID = nameof(DEST_CITY_ID), ProvinceByID = nameof(DEST_PROVINCE_ID), CountyByID = nameof(DEST_STREET_COUNTY_ID), StreetByID = nameof(DEST_STREET_NAME), URL = nameof(FENLARIA.Cloud.WebAPI.ServiceController.CommonData.GoogleMapController.GetAddress))]
         public virtual string DEST_ADDRESS_BAR { get; set; }
 
         #endregion

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.DTO.LineExecution;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Metadata;
@@ -21,7 +20,7 @@ namespace FENLARIA.TMS7.DTO.Other
         /// </summary>
         public ScanOrderInfoDTO()
         {
-            ShipmentLineItemList = new List<FENLARIA.TMS7.DTO.Shipment.ShipmentLineItemPickUpQueryDTO>();
+            ShipmentLineItemList = new List<FENLARIA.TMS7.DTO.Shipment.ShipmentLineItemQueryDTO>();
         }
 
         /// <summary>
@@ -74,7 +73,7 @@ namespace FENLARIA.TMS7.DTO.Other
         /// 货物明细
         /// </summary>
         [System.Runtime.Serialization.DataMember]
-        public List<FENLARIA.TMS7.DTO.Shipment.ShipmentLineItemPickUpQueryDTO> ShipmentLineItemList { get; set; }
+        public List<FENLARIA.TMS7.DTO.Shipment.ShipmentLineItemQueryDTO> ShipmentLineItemList { get; set; }
     }
 
 

@@ -1,9 +1,7 @@
-using Quantum.Framework.UdfForWeb;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
-using FENLARIA.TMS7.DomainModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -19,10 +17,9 @@ namespace FENLARIA.TMS7.DTO.Other
     public class ScheduledBusRuleQueryDTO : UdfDTO
     {
         /// <summary>
-        /// This is an ordinary method named like the line DTO, not a constructor, so LineList stays
-        /// null unless it is called or set elsewhere.
+        /// Creates LineList empty, so lines can be added to a new schedule without a null check.
         /// </summary>
-        public void ScheduledBusLineQueryDTO()
+        public ScheduledBusRuleQueryDTO()
         {
             LineList = new List<ScheduledBusLineQueryDTO>();
         }

@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
-using FENLARIA.TMS7.DomainModel;
 using System;
 
 namespace FENLARIA.TMS7.DTO.Other

@@ -20,7 +20,7 @@ namespace FENLARIA.TMS7.DTO.Other
             // The list is set up before any data is deserialized into it. If the incoming data has
             // no such member, the empty list stays because DataContractSerializer does not run
             // constructors, so it would actually be null. Callers should still guard for null.
-            ShipmentLineItemList = new List<ShipmentLineItemPickUpQueryDTO>();
+            ShipmentLineItemList = new List<ShipmentLineItemQueryDTO>();
         }
 
         /// <summary>
@@ -38,6 +38,6 @@ namespace FENLARIA.TMS7.DTO.Other
         /// 发运单物品信息
         /// </summary>
         [DataMember]
-        public List<ShipmentLineItemPickUpQueryDTO> ShipmentLineItemList { get; set; }
+        public List<ShipmentLineItemQueryDTO> ShipmentLineItemList { get; set; }
     }
 }

@@ -4,13 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using FENLARIA.TMS7.DTO.Other.ForMobile;
 using FENLARIA.Mobile.DTO.Query;
-using FENLARIA.TMS7.DTO.Entitys;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.Mobile;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Common.Util.Config;
 
 namespace FENLARIA.TMS7.DTO.Other
 {

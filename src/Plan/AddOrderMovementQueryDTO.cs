@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.TMS7.Entity;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.TMS7.DTO.Plan

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Quantum.FrameWorkCore.CommonUtility.Reflection;
-using Quantum.FrameWorkCore.CommonUtility;
 
 namespace FENLARIA.TMS7.DTO.Plan
 {

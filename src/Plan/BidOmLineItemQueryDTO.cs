@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DTO.QueryDTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ComponentsManagement.Messages;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 

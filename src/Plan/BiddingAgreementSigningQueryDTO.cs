@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DTO.QueryDTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ComponentsManagement.Messages;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 namespace FENLARIA.TMS7.DTO.Plan

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DatatableTool;
-using Quantum.FrameWorkCore.WebUI.ViewModel;
 using FENLARIA.Contract.ConvertValue.Configration;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.ActionToolKit;
 using FENLARIA.Contract.ConvertValue.Mobile;
 
 

@@ -1,12 +1,8 @@
-using Quantum.FrameWorkCore.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DatatableTool;
-using Quantum.FrameWorkCore.WebUI.ViewModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.ActionToolKit;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Contract.ConvertValue.Mobile;
 using FENLARIA.Configration.DTO.Query;

@@ -1,4 +1,5 @@
 using FENLARIA.Contract.ConvertValue.Configration;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.Plan

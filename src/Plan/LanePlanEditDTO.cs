@@ -1,6 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DatatableTool;
-using Quantum.FrameWorkCore.WebUI.ViewModel;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DataSource;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using FENLARIA.Contract.ConvertValue.Configration;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DataSource;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Cloud;
 using FENLARIA.Contract.ConvertValue.Configration;

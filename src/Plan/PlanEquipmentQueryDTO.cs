@@ -318,7 +318,7 @@ public class PlanEquipmentQueryDTO: UdfDTO
     /// 温度测量地
     /// </summary>
     [DataMember]
-    [ConvertValue(typeof(Configration.ITMSPrivateSysCodeConvert),"TemperatureLocation")]
+    [ConvertValue(typeof(ITMSPrivateSysCodeConvert),"TemperatureLocation")]
     public string TEMPERATURE_LOCATION { get; set; }
 
     /// <summary>

@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.RoleManage;
-using FENLARIA.TMS7.Contract.DTO.BaseDataManage;
 using System;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using System.ComponentModel.DataAnnotations;

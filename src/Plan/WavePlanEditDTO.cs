@@ -1,13 +1,10 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
-using FENLARIA.TMS7.Contract.DTO.BaseDataManage;
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.ConvertValue.User;
-using FENLARIA.Contract.MergeQueryDTO.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Plan;
 
@@ -83,7 +80,7 @@ public class WavePlanEditDTO : UdfDTO
     /// </summary>
     [DataMember]
     [DTOEdit("统计信息",CType = DTOEdit.ControlType.LABEL)]
-    [ConvertValue(typeof(Configration.ITMSPrivateSysCodeConvert), "PackageUom")]
+    [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "PackageUom")]
     public string PACKAGING_UOM { get; set; }
 
     /// <summary>
@@ -98,7 +95,7 @@ public class WavePlanEditDTO : UdfDTO
     /// </summary>
     [DataMember]
     [DTOEdit("统计信息",CType = DTOEdit.ControlType.LABEL)]
-    [ConvertValue(typeof(Configration.IPublicSysCodeConvert),"WeightUnit")]
+    [ConvertValue(typeof(IPublicSysCodeConvert),"WeightUnit")]
     public string WEIGHT_UOM { get; set; }
 
     /// <summary>
@@ -113,7 +110,7 @@ public class WavePlanEditDTO : UdfDTO
     /// </summary>
     [DataMember]
     [DTOEdit("统计信息",CType = DTOEdit.ControlType.LABEL)]
-    [ConvertValue(typeof(Configration.IPublicSysCodeConvert), "WeightUnit")]
+    [ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
     public string NET_WEIGHT_UOM { get; set; }
 
     /// <summary>
@@ -128,7 +125,7 @@ public class WavePlanEditDTO : UdfDTO
     /// </summary>
     [DataMember]
     [DTOEdit("统计信息",CType = DTOEdit.ControlType.LABEL)]
-    [ConvertValue(typeof(Configration.IPublicSysCodeConvert), "VolumeUnit")]
+    [ConvertValue(typeof(IPublicSysCodeConvert), "VolumeUnit")]
     public string VOLUME_UOM { get; set; }
 
     /// <summary>

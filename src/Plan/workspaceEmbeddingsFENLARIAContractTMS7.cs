@@ -6,7 +6,6 @@ using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Controller;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 namespace FENLARIA.TMS7.DTO.Plan

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using FENLARIA.TMS7.DTO;
-using FENLARIA.TMS7.EnumType;
 
 namespace FENLARIA.TMS7.DTO.Pod
 {

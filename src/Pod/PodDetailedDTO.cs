@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.EnumType;
 using System;
 using System.Collections.Generic;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.Framework.Core.StandardLib.DataBase;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue;

@@ -1,8 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.Common.Base;
-using FENLARIA.Contract.Common.Misc.Jobs;
-using FENLARIA.Contract.ConvertValue.Common;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using System.Collections.Generic;

@@ -1,14 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DTO.QueryDTO;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ComponentsManagement.Messages;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.Cloud;
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.WebUI.Frame;
-using Quantum.FrameWorkCore.DatabaseOperation.Implement;
 namespace FENLARIA.TMS7.DTO.Pod
 {
     ///<summary>

@@ -1,4 +1,3 @@
-using FENLARIA.Contract.Common.Cloud.Query;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Configration.DTO.Query;

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.TMS4;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Contract.RoleManage.IService;
 

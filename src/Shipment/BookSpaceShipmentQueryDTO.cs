@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.ConvertValue.Accounting;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 

@@ -1,12 +1,9 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.OFSService.OFSWebService;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Configration.DTO.DropDownList;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.Order;
 using FENLARIA.Contract.RoleManage.IService;
 using FENLARIA.TMS7.DTO.Other;
 using System;

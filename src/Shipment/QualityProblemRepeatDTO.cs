@@ -5,7 +5,6 @@ using FENLARIA.Contract.ConvertValue.TMS7;
 using System;
 using System.Runtime.Serialization;
 using System.Security;
-using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOAttribute;
 
 namespace FENLARIA.TMS7.DTO.Shipment
 {

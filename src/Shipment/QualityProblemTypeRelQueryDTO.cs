@@ -4,7 +4,6 @@ using FENLARIA.Contract.ConvertValue.Configration;
 using System;
 using System.Runtime.Serialization;
 using System.Security;
-using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOAttribute;
 
 namespace FENLARIA.TMS7.DTO.Shipment
 {

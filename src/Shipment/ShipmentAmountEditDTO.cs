@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
-using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOAttribute;
 
 namespace FENLARIA.TMS7.DTO.Shipment
 {

@@ -1,10 +1,7 @@
-using Qt = Quantum.ThirdParty.Json.LitJson;
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Cloud;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.CustomConfig;
-using FENLARIA.Contract.ConvertValue.Scheduling;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Contract.RoleManage.IService.RoleManage;
 using System.Web;

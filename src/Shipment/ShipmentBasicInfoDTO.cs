@@ -2,11 +2,8 @@ using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Cloud;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.CustomConfig;
-using FENLARIA.Contract.ConvertValue.Scheduling;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Contract.RoleManage.IService.RoleManage;
-using Qt = Quantum.ThirdParty.Json.LitJson;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.TMS7.DTO.Shipment

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Configration.DTO.Common;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,9 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using Qt = Quantum.ThirdParty.Json.LitJson;
 using System.Web;
-using FENLARIA.Contract.ConvertValue.Scheduling;
 
 namespace FENLARIA.TMS7.DTO.Shipment
 {

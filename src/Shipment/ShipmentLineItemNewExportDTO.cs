@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ModleBase.Export;
 using FENLARIA.Contract.ConvertValue.Configration;
 
 namespace FENLARIA.TMS7.DTO.Shipment

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ModleBase.Export;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 using FENLARIA.Contract.ConvertValue.Configration;

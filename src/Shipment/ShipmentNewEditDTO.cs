@@ -7,7 +7,6 @@ using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWorkCore.Logger;
 using FENLARIA.Contract.ConvertValue.TMS7;
 
 namespace FENLARIA.TMS7.DTO.Shipment
@@ -57,7 +56,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         [Required]
         [DataMember]
         [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
-        [ConvertValue(typeof(IConvertChildDomainName), "TMS", isThrow: false)]
+        [ConvertValue(typeof(IConvertChildDomainName), "TMS", isUseCache: false)]
         public string DOMAIN_NAME { get; set; }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.Model.Basic;
 using FENLARIA.TMS7.DTO.OrderInfo;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.StandardLib.Runtimes;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;

@@ -1,14 +1,8 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.Framework.Enums;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.Contract.TMS7;
-using FENLARIA.Contract.TMS7.DTO;
-using FENLARIA.Contract.Utility;
-using FENLARIA.TMS7.Core;
-using FENLARIA.TMS7.Resx;
 using System;
 
 using System.Runtime.Serialization;

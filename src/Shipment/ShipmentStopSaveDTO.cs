@@ -1,9 +1,7 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.Framework.Enums;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.TMS7.Resx;
 using System;
 using System.ComponentModel.DataAnnotations;
 

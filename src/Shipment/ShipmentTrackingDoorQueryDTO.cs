@@ -5,7 +5,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
-using Quantum.Framework.Core.StandardLib.Converter;
 namespace FENLARIA.TMS7.DTO.Shipment
 {
     /// <summary>

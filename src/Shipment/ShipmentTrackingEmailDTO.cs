@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.TMS7.DTO.ShipmentMilestone;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

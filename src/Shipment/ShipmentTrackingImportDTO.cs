@@ -7,11 +7,9 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.QCommon;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.RoleManage.IService.ConvertValue;
 
 namespace FENLARIA.TMS7.DTO.Shipment
 {
@@ -143,7 +141,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string  SPT_UDF10 { get; set; }
 
         [DataMember]
-        [ConvertValue(typeof(ConfigConvertChildDomainName), "")]
+        [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.RoleManage.IConfigConvertChildDomainName), "")]
         public string  DOMAIN_NAME { get; set; }
 
     }

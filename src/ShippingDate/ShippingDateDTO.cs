@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.DataAccess;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;

@@ -22,7 +22,7 @@ namespace FENLARIA.TMS7.DTO.TOS
         /// Same element type as WAVE_PLAN_RESULTS in TosWavePlanSchedulingSimplifyForVrpDTO.
         /// </summary>
         [DataMember]
-        public List<TosWavePlanResultSimplifyDTO> ListValue { get; set; }
+        public List<TosWavePlanResultDTO> ListValue { get; set; }
         [DataMember]
         public string WAVE_PLAN_UDF1 { get; set; }
         [DataMember]

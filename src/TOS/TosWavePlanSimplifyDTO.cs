@@ -39,7 +39,7 @@ namespace FENLARIA.TMS7.DTO.TOS
         /// holds in ListValue.
         /// </summary>
         [DataMember]
-        public List<TosWavePlanResultSimplifyDTO> WAVE_PLAN_RESULTS { get; set; }
+        public List<TosWavePlanResultDTO> WAVE_PLAN_RESULTS { get; set; }
         /// <summary>
         /// WAVE_PLAN_UDF1 to WAVE_PLAN_UDF10 are free user-defined fields. This class gives them no
         /// meaning.
@@ -73,7 +73,7 @@ namespace FENLARIA.TMS7.DTO.TOS
         {
             ORDERS = new List<tos_order_simplify>();
             CONTRACTS = new List<tos_rate_offer>();
-            WAVE_PLAN_RESULTS = new List<TosWavePlanResultSimplifyDTO>();
+            WAVE_PLAN_RESULTS = new List<TosWavePlanResultDTO>();
         }
     }
     /// <summary>

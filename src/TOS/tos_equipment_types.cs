@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.DataAccess.SystemModel;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

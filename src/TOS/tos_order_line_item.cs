@@ -1,7 +1,4 @@
-using Quantum.FrameWorkCore.DataAccess.SystemModel;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.DTO;
-using FENLARIA.Contract.Common.DTO.Operation.PublicParameters;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.DTO;
 using FENLARIA.TMS7.DTO.Common;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.DTO;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.TMS7.DTO.TOS

@@ -2,12 +2,9 @@ using Newtonsoft.Json;
 using Quantum.FrameWorkCore;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Common;
 using FENLARIA.TMS7.DTO.Financials;
-using FENLARIA.TMS7.DTO.LocationDTO;
 using FENLARIA.TMS7.DTO.Shipment;
-using FENLARIA.TMS7.DTO.SourceConfig;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.TMS7.DTO.ToolTip

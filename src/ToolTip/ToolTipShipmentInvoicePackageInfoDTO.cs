@@ -1,7 +1,5 @@
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Common;
 using FENLARIA.TMS7.DTO.Financials;
-using FENLARIA.TMS7.DTO.SourceConfig;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.TMS7.DTO.ToolTip

@@ -1,4 +1,3 @@
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Common;
 using FENLARIA.TMS7.DTO.Financials;
 using FENLARIA.TMS7.DTO.Shipment;

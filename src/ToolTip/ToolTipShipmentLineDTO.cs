@@ -1,9 +1,7 @@
 using Quantum.FrameWorkCore;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Shipment;
-using FENLARIA.TMS7.DTO.SourceConfig;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json;
 

@@ -1,6 +1,4 @@
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Common;
-using FENLARIA.TMS7.DTO.LocationDTO;
 using FENLARIA.TMS7.DTO.Shipment;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,6 +1,4 @@
-using FENLARIA.Contract.DTO.Base;
 using FENLARIA.TMS7.DTO.Shipment;
-using FENLARIA.TMS7.DTO.SourceConfig;
 
 namespace FENLARIA.TMS7.DTO.ToolTip
 {

@@ -1,14 +1,13 @@
 using FENLARIA.WebWork.DTO;
 using System.ComponentModel;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 
 namespace FENLARIA.TMS7.DTO.Api.AMS
 {
     /// <summary>
     /// DefaultValue does not set the property: a new instance still holds DateTime.MinValue, and
     /// System.Text.Json ignores the attribute. Only a serializer set to use it, such as Newtonsoft
-    /// with default-value handling, applies 1900-1-1. The JsonConverter attribute is
-    /// System.Text.Json's, so Newtonsoft ignores it. AssessedTime and AssessedExpirationDate have
+    /// with default-value handling, applies 1900-1-1. AssessedTime and AssessedExpirationDate have
     /// no converter and use the default date format.
     /// </summary>
     public class VSafetyExaminationRecordQueryDTO

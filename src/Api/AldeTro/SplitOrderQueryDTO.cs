@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.Security.Core.DataFilter;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

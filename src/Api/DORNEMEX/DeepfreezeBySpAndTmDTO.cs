@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.DTOTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using System.Collections.Generic;

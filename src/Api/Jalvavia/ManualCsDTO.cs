@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWork.Utility;
 
 namespace FENLARIA.TMS7.DTO.Api.Jalvavia
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWork.Utility;
 
 namespace FENLARIA.TMS7.DTO.Api.Jalvavia
 {

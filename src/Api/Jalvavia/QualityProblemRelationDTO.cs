@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Quantum.FrameWork.Utility;
 
 namespace FENLARIA.TMS7.DTO.Api.Jalvavia
 {

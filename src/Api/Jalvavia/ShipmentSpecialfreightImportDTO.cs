@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWork.Validation;
 using FENLARIA.Contract.Common;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using FENLARIA.Contract.RoleManage.IService;

@@ -7,7 +7,6 @@ using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.TMS7.WebApi.Common;
-using FENLARIA.TMS7.DTO.Api.Order;
 namespace FENLARIA.TMS7.DTO.Api.Shipment
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using FENLARIA.Base.DTO.Query.PrivateSysCode;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

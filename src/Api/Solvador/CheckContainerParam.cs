@@ -1,10 +1,6 @@
-using Quantum.FrameWorkCore.Commons;
-using FENLARIA.Base.DTO.Query.PrivateSysCode;
-using FENLARIA.DictionaryConfigNameSpace.Dto;
 using FENLARIA.Message.DTO;
 using FENLARIA.Message.DTO.MsgDTO;
 using FENLARIA.TMS7.DTO.Enum;
-using FENLARIA.TMS7.DTO.Query.Shipment;
 
 namespace FENLARIA.TMS7.DTO.Api.Solvador
 {

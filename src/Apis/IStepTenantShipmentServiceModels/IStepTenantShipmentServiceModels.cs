@@ -6,7 +6,6 @@ using FENLARIA.TMS7.DTO.Api.Fenvira;
 using FENLARIA.TMS7.DTO.OrderInfo;
 using FENLARIA.TMS7.DTO.Other;
 using FENLARIA.TMS7.DTO.Pod;
-using FENLARIA.TMS7.DTO.QueueManagement;
 using FENLARIA.TMS7.DTO.Report;
 using FENLARIA.TMS7.DTO.Shipment;
 using System;

@@ -74,7 +74,7 @@ namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
         /// <summary>
         /// 签收单证
         /// </summary>
-        public List<PodLine> podLines { get; set; }
+        public List<PodLineModel> podLines { get; set; }
 
         /// <summary>
         /// 付款方式,10:现金 20:银行转账 30:微信 40:支付宝 50:其他

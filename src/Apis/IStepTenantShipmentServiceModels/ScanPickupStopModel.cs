@@ -21,7 +21,7 @@ namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
         /// <summary>
         /// 装货修改计划备货队列
         /// </summary>
-        public List<ShipmentLineItemPickUpQueryDTO> shipmentLineItemList { get; set; }
+        public List<ShipmentLineItemQueryDTO> shipmentLineItemList { get; set; }
 
         /// <summary>
         /// 操作用户GID

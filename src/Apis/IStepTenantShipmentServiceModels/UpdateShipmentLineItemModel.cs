@@ -21,6 +21,6 @@ namespace FENLARIA.TMS7.DTO.Apis.IStepTenantShipmentServiceModels
         /// <summary>
         /// 装货修改计划备货队列
         /// </summary>
-        public List<ShipmentLineItemPickUpQueryDTO> shipmentLineItemList { get; set; }
+        public List<ShipmentLineItemQueryDTO> shipmentLineItemList { get; set; }
     }
 }

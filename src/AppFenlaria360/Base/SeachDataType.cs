@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.DTO.Report.Result;
 
 namespace FENLARIA.TMS7.DTO.AppFenlaria360.Base
 {

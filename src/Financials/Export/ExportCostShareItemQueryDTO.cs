@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.Cloud;
-using Quantum.FrameWorkCore.Domain;
 using Quantum.FrameWorkCore.WebUI;
 
 namespace FENLARIA.TMS7.DTO.Financials.Export

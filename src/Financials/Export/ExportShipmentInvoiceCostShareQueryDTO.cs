@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.Cloud;
-using Quantum.FrameWorkCore.Domain;
 using Quantum.FrameWorkCore.WebUI;
 
 namespace FENLARIA.TMS7.DTO.Financials.Export

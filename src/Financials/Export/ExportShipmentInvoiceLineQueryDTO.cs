@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
-using Quantum.FrameWorkCore.Domain;
 using Quantum.FrameWorkCore.WebUI;
 
 namespace FENLARIA.TMS7.DTO.Financials.Export

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.ValidateTool.Attribute;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Runtime.Serialization;

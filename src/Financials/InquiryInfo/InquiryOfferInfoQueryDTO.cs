@@ -1,11 +1,8 @@
 using AutoMapper.Execution;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.QueryCache.Base.Query;
-using Quantum.QueryCache.Config.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
-using FENLARIA.TMS7.DTO.Ordering.OrderInfo;
 using System;
 
 namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo

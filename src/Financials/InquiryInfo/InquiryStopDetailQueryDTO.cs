@@ -1,7 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.Logistical;
-using FENLARIA.TMS7.DTO.Financials.QuotationInfo;
 using System;
 
 namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.Filter.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
 

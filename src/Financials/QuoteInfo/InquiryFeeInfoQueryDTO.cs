@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ViewDataDTO;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.PublicService.PublicDTO;
 using System;
 using System.Runtime.Serialization;
  

@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.DTO.Enum.Query;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.TMS7.DTO.Import.Garbetro

@@ -42,7 +42,7 @@ namespace FENLARIA.TMS7.DTO.ModelDTO.Options
         /// <summary>
         /// 费用分摊明细
         /// </summary>
-        public List<ContextOption<CostShareItemModel>> CostShareItemList { get; set; }
+        public List<ContextOption<FENLARIA.TMS7.DTO.ShipmentInvoiceModel.CostShareItemModelDTO>> CostShareItemList { get; set; }
         /// <summary>
         /// 订单结算单关系
         /// </summary>

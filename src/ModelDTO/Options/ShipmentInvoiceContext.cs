@@ -30,7 +30,7 @@ namespace FENLARIA.TMS7.DTO.ModelDTO.Options
         /// <summary>
         /// 运力费用分摊明细
         /// </summary>
-        public List<ContextOption<CostShareItemModel>> CostShareItemOptions { get; set; }
+        public List<ContextOption<FENLARIA.TMS7.DTO.ShipmentInvoiceModel.CostShareItemModelDTO>> CostShareItemOptions { get; set; }
         /// <summary>
         /// 运力结算地址
         /// </summary>

@@ -2,10 +2,8 @@ using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Cloud.DTO.CommonData;
 using FENLARIA.Configration.DTO.Query;
-using FENLARIA.Contract.Common.DTO;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.TMS7.DTO.Other;
-using FENLARIA.TMS7.DTO.System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 

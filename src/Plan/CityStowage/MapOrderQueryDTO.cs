@@ -1,4 +1,3 @@
-using FENLARIA.TMS7.DTO.Regional;
 using System.Collections.Generic;
 
 namespace FENLARIA.TMS7.DTO.Plan.CityStowage

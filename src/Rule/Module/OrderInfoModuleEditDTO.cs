@@ -1,8 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Runtime.Serialization;
-using FENLARIA.TMS7.Domain.Model;
-using FENLARIA.TMS7.DTO.Location;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.Configration.DTO;
@@ -10,7 +8,6 @@ using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using FENLARIA.RoleManage.DTO;
 using FENLARIA.Contract.RoleManage.IService;
-using FENLARIA.TMS7.DTO.RuleGrid;
 
 namespace FENLARIA.TMS7.DTO.Rule.Module
 {

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Configration.DTO.Query;
 

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Common.FENLARIATools;
 using System;
 using System.Runtime.Serialization;
 

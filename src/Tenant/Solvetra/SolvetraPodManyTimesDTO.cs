@@ -24,6 +24,6 @@ namespace FENLARIA.TMS7.DTO.Tenant.Solvetra
         public string PodGuid { get; set; }
 
         [DataMember]
-        public List<PodLine> PodLines { get; set; }
+        public List<ModelDTO.PodLineModel> PodLines { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 
 namespace FENLARIA.TMS7.DTO.Api.AMS.RPC
 {
