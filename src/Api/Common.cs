@@ -1123,6 +1123,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 质量问题自定义日期1
         /// </summary>
+        [DataMember]
         public DateTime? QP_UDF_D1 { get; set; }
         /// <summary>
         /// 质量问题自定义日期2

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 
 namespace FENLARIA.TMS7.DTO.Model
 {
-    /// <summary>
-    /// This class has no DataContract attribute, so the DataContractSerializer ignores its
-    /// DataMember names and serializes it by public members or fields instead; add DataContract if
-    /// it must match the legacy wire names used by the other types here.
-    /// </summary>
     [Serializable]
+    [System.Runtime.Serialization.DataContract(Namespace = "http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models")]
     public class v_list_wave_plan_result
     {
         /// <summary>

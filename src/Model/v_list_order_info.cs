@@ -814,9 +814,9 @@ namespace FENLARIA.TMS7.DTO.Model
         [System.Runtime.Serialization.DataMember(Name = "<UDF30>k__BackingField")]
         public string UDF30 { get; set; }
         /// <summary>
-        /// UDF31
+        /// FEATURE_SC
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "<UDF31>k__BackingField")]
+        [System.Runtime.Serialization.DataMember(Name = "<FEATURE_SC>k__BackingField")]
         public string FEATURE_SC { get; set; }
         /// <summary>
         /// APPOINTMENT_ORDER_ID

@@ -186,6 +186,7 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
         [DataMember]
         public string ORDER_INFO_CUSTOM_S54 { get; set; }
 
+        [DataMember]
         public string ORDER_INFO_CUSTOM_S55 { get; set; }
 
         [DataMember]

@@ -10,8 +10,7 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
     public class ShipmentModel
     {
         /// <summary>
-        /// Every child list is allocated here except ShipmentLineModel, so callers can add to the
-        /// others at once, while ShipmentLineModel stays null until assigned.
+        /// Every child list is allocated here, so callers can add to them at once.
         /// </summary>
         public ShipmentModel()
         {
@@ -19,7 +18,7 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
             // construction.
             ShipmentEquipmentModel = new List<ShipmentEquipmentModel>();
             ShipmentStopModel = new List<ShipmentStopModel>();
-
+            ShipmentLineModel = new List<ShipmentLineModel>();
 
             ShipmentLineItemModel = new List<ShipmentLineItemModel>();
             ShipmentPackageItemModel = new List<ShipmentPackageItemModel>();

@@ -53,6 +53,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfoModel
         [DataMember]
         public decimal HEIGHT { get; set; }
 
+        [DataMember]
         public string HEIGHT_UOM { get; set; }
 
         [DataMember]

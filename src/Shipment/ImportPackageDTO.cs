@@ -191,6 +191,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 物料净重
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal NET_WEIGHT { get; set; }
         /// <summary>

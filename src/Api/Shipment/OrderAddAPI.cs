@@ -169,6 +169,7 @@ namespace FENLARIA.TMS7.DTO.Api.Shipment
         /// <summary>
         /// 长
         /// </summary>
+        [DataMember]
         public decimal LENGTH { get; set; }
         /// <summary>
         /// 长单位

@@ -356,7 +356,7 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360.Base
         /// <param name="filedValue"></param>
         protected void GetEqualAndEmptySearchCondition(List<ConditionItem> list, string filed, string filedValue)
         {
-            // Matches the given value, the literal string NULL, or empty string, all as
+            // Matches the given value, null, or empty string, all as
             // alternatives in one OrGroup. No search type dispatches here; subclasses call it
             // directly.
             if (filedValue != null && !string.IsNullOrEmpty(filedValue.ToString()))
@@ -372,7 +372,7 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360.Base
                 {
                     Field = filed,
                     Method = QueryMethod.Equal,
-                    Value = "NULL",
+                    Value = null,
                     OrGroup = filed
                 });
                 list.Add(new ConditionItem

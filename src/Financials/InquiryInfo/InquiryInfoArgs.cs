@@ -150,6 +150,7 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         /// <summary>
         /// 总体积
         /// </summary>
+        [DataMember]
         public decimal? TOTAL_VOLUME { get; set; }
 
         /// <summary>
