@@ -4,8 +4,8 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 /// <summary>
 /// Marks a property as a field of an edit form: its group, control type, order and the settings of
-/// its control. The web UI reads them back through reflection. Callers also write it as DTOEdit
-/// (a global alias of the library's build file), so DTOEdit.ControlType is this class's ControlType.
+/// its control. The web UI reads them back through reflection. Callers also write DTOEdit.ControlType
+/// (see DTOEdit.cs, which inherits this class's ControlType).
 /// </summary>
 [AttributeUsage(AttributeTargets.Property)]
 public class DTOEditAttribute : Attribute
