@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.Api
 {
     /// <summary>
-    /// Neither property has DataMember, so a DataContract serializer sends neither field.
+    /// Both properties have DataMember, so a DataContract serializer sends both fields.
     /// </summary>
     [DataContract]
     public class CreateSignFormApiDTO
@@ -11,10 +11,12 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 运单GUI
         /// </summary>
+        [DataMember]
         public string SHIPMENT_GID { get; set; }
         /// <summary>
         /// 业务网点ID
         /// </summary>
+        [DataMember]
         public string TTID { get; set; }
     }
 }
