@@ -315,17 +315,20 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 资格证有效期
         /// </summary>
+        [DataMember]
         public DateTime? QUALIFICATION_CERTIFICATE_DATE { get; set; }
 
         /// <summary>
         /// 司机种类
         /// </summary>
+        [DataMember]
         public string DRIVER_KIND_PSC { get; set; }
 
 
         /// <summary>
         /// 是否需要清空字段（是:Y，否:N）
         /// </summary>
+        [DataMember]
         public string IS_UPDATE_EMPTY { get; set; } = "N";
     }
 }
