@@ -742,6 +742,7 @@ namespace FENLARIA.TMS7.DTO.Api.NCC
         /// <summary>
         /// 发票号
         /// </summary> 
+        [DataMember]
         public string INVOICE_NO { get; set; }
 
 
