@@ -87,6 +87,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 每件毛重
         /// </summary>
+        [DataMember]
         public decimal AVG_WEIGHT { get; set; }
 
         /// <summary>
