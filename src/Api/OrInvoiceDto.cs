@@ -295,6 +295,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// REMARK
         /// </summary>		
+        [DataMember]
         public string REMARK { get; set; }
         /// <summary>
         /// OR_INVOICE_UDF1
