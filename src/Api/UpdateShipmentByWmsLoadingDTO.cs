@@ -79,6 +79,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 出发地目的地
         /// </summary>
+        [DataMember]
         public List<DeliverInfoByWmsLoadingDTO> deliver_info { get; set; }
 
         /// <summary>
