@@ -109,9 +109,9 @@ namespace FENLARIA.TMS7.DTO.Complaint
         public string ORDER_ID { get; set; }
 
         /// <summary>
-        /// Unlike its neighbours this property has no DataMember, so under DataContract
-        /// serialization it is never sent or received.
+        /// Customer order number, carried like its neighbours under DataContract serialization.
         /// </summary>
+        [DataMember]
         [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.ReadOnly)]
 
         public string C_ORDER_NO { get; set; }
