@@ -4,9 +4,9 @@ namespace FENLARIA.TMS7.DTO.Enum
     public static class ShipmentPickArriveClockRule
     {
         /// <summary>
-        /// Open and CLose both hold "Y", so the two cannot be told apart by value.
+        /// Open holds "Y" and CLose holds "N", so the two can be told apart by value.
         /// </summary>
         public const string Open = "Y";
-        public const string CLose = "Y";
+        public const string CLose = "N";
     }
 }
