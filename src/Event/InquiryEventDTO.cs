@@ -695,7 +695,7 @@ namespace FENLARIA.TMS7.DTO.Event
         /// 币种SC
         /// </summary>
         [DataMember]
-        [DTOEdit("报价信息", DTOEditAttribute.ControlType.Datetime)]
+        [DTOEdit("报价信息", DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "CurrencyPSC")]
         public string CURRENCY_SC { get; set; }
         /// <summary>
