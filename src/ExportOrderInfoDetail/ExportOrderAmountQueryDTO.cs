@@ -33,6 +33,7 @@ namespace FENLARIA.TMS7.DTO.ExportOrderInfoDetail
         /// <summary>
         /// CHARGE_TYPE_PSC => LS_CHARGE_ITEM.CHARGE_TYPE_PSC
         /// </summary>
+        [DataMember]
         [DTOQuery(SortID = 30)]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.Configration.ITMSPrivateSysCodeConvert), "ChargeTypePSC")]
         public string CHARGE_TYPE_PSC { get; set; }
