@@ -95,10 +95,10 @@ namespace FENLARIA.TMS7.DTO.Financials
         public string ORDER_ID { get; set; }
 
         /// <summary>
-        /// Converted with the "CurrencyPSC" code group, while the query DTOs convert
-        /// CHARGE_TYPE_PSC with "ChargeTypePSC", so the two can display differently.
+        /// Converted with the "ChargeTypePSC" code group, as the query DTOs convert
+        /// CHARGE_TYPE_PSC with "ChargeTypePSC", so the two display the same.
         /// </summary>
-        [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "CurrencyPSC")]
+        [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "ChargeTypePSC")]
         public string CHARGE_TYPE_PSC { get; set; }
         public decimal SYSTEM_COST { get; set; }
         public decimal WEIGHT_COST { get; set; }
@@ -138,7 +138,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         public string SHIPMENT_ID { get; set; }
         public string ORDER_ID { get; set; }
 
-        [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "CurrencyPSC")]
+        [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "ChargeTypePSC")]
         public string CHARGE_TYPE_PSC { get; set; }
         public decimal SYSTEM_COST { get; set; }
         public decimal WEIGHT_COST { get; set; }
