@@ -116,6 +116,7 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         /// <summary>
         /// 是否含税
         /// </summary>
+        [DataMember]
         [ConvertValueAttribute("Y:是,N:否")]
         public string IS_TAX_INCLUDED { get; set; }
 
