@@ -44,6 +44,7 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         public decimal? LENGTH { get; set; }
 
         /// <remarks/>
+        [ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string LENGTH_UOM { get; set; }
 
         /// <remarks/>
