@@ -87,6 +87,7 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         /// <summary>
         /// 计算方式
         /// </summary>
+       	[DataMember]
        	[Required]
        [ConvertValue(typeof(IPublicSysCodeConvert),"CalculateType")]
        public string CALCULATE_TYPE { get; set; }
