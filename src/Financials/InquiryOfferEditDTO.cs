@@ -46,7 +46,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// 币种
         /// </summary>
         [DataMember]
-        [DTOEdit("报价信息", CType = DTOEditAttribute.ControlType.Date)]
+        [DTOEdit("报价信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.Configration.ITMSPrivateSysCodeConvert), "CurrencyPSC")]
         public string CURRENCY_SC { get; set; }
 
