@@ -185,7 +185,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// 发票类型
         /// </summary>
         [DataMember]
-        [DTOEdit("对账信息", CType = DTOEdit.ControlType.BOOLEAN, Alias = "INVOICE_OF_TYPE")]
+        [DTOEdit("对账信息", CType = DTOEdit.ControlType.COMMON, Alias = "INVOICE_OF_TYPE")]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.Configration.ITMSPrivateSysCodeConvert),
             nameof(FENLARIA.Contract.ConvertValue.Configration.ITMSPrivateSysCodeConvert.InvoiceOfTypePSC))]
         public string INVOICE_TYPE { get; set; }
