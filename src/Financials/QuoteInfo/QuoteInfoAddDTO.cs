@@ -61,7 +61,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         /// 报价日期
         /// </summary>
         [DataMember]
-        [DTOEdit(GroupName = "询价信息", CType = DTOEditAttribute.ControlType.listdata)]
+        [DTOEdit(GroupName = "询价信息", CType = DTOEditAttribute.ControlType.IsDatetime)]
         public DateTime? QUOTE_DATE { get; set; }
 
         /// <summary>
