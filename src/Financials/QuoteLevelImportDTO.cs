@@ -11,9 +11,10 @@ namespace FENLARIA.TMS7.DTO.Financials
     public class QuoteLevelImportDTO
     {
         /// <summary>
-        /// Key without DataMember, so it is not serialized with the rest of the contract.
+        /// Key of the row, serialized with the rest of the contract.
         /// </summary>
         [PrimaryKey]
+        [DataMember]
         [Required]
         public string SERVICE_PROVIDER_ID
         {
