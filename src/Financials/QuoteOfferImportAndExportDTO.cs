@@ -181,11 +181,13 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// 税金类别
         /// </summary>
+        [DataMember]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "TaxCategory")]
         public string TAX_CATEGORY { get; set; }
         /// <summary>
         /// 税率
         /// </summary>
+        [DataMember]
         public decimal TAX_RATE { get; set; }
 
         /// <summary>
