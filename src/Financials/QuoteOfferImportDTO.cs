@@ -17,6 +17,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// 服务提供商id
         /// </summary>
+        [DataMember]
         [PrimaryKey]
         [Required]
         public string SERVICE_PROVIDER_ID { get; set; }
