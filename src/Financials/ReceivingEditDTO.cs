@@ -63,7 +63,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// GID
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.NumericBox)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TextBox)]
         public string STATEMENT_GID { get; set; }
     }
 }
