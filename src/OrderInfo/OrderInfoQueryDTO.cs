@@ -73,7 +73,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true, RenderWithHidden = true)]
-        public string ORDER_RELEASE_TYPE_PSC_CODE { get { return this.ORDER_RELEASE_TYPE_PSC; } }
+        public string ORDER_RELEASE_TYPE_PSC_CODE { get { return this.ORDER_RELEASE_TYPE_PSC; } private set { } }
 
         //客户id
         [DataMember]
@@ -721,6 +721,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
 
 
         //订单预约
+        [DataMember]
         [DTOQuery(SortID = 159)]
         public string APPOINTMENT_ORDER_ID { get; set; }
 
