@@ -14,6 +14,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
         /// <summary>
         /// GUID	
         /// </summary>		
+        [DataMember]
         public string GUID { get; set; }
         /// <summary>
         /// 订单GID	
