@@ -316,7 +316,7 @@ namespace FENLARIA.TMS7.DTO.Other
         [DataMember]
         public string UPDATED_BY { get; set; }
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
         [DataMember]
         [DTOQuery(IsHidden = true)]
         public string LocationGID { get; set; }
