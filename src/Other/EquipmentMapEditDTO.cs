@@ -147,8 +147,8 @@ namespace FENLARIA.TMS7.DTO.Other
         public string DEST_LOCATION_GID { get; set; }
 
         /// <summary>
-        /// AutoComplateSndID points at SRC_LOCATION_GID, not DEST_LOCATION_GID, so picking a
-        /// destination writes its GID into the origin's hidden field.
+        /// AutoComplateSndID points at DEST_LOCATION_GID, so picking a
+        /// destination writes its GID into the destination's hidden field.
         /// </summary>
         [DTOEditAttribute("可视化查询",
                       CType = DTOEditAttribute.ControlType.AutoComplate,
@@ -157,7 +157,7 @@ namespace FENLARIA.TMS7.DTO.Other
                       AutoComplateIsAdvancedSearch = true,
                       AutoComplateIsMatch = true,
                       AutoComplateSourceUrl = "GetVlistLocationList",
-                      AutoComplateSndID = "SRC_LOCATION_GID")]
+                      AutoComplateSndID = "DEST_LOCATION_GID")]
         public string DEST_LOCATION_ID { get; set; }
 
 
