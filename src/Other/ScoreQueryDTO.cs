@@ -11,8 +11,8 @@ namespace FENLARIA.TMS7.DTO.Other
     public class ScoreQueryDTO
     {
         /// <summary>
-        /// DataContract without any DataMember members means the data contract serializer writes
-        /// none of these properties.
+        /// DataContract with DataMember on each property, so the data contract serializer writes
+        /// all of these properties.
         /// </summary>
         [DataContract]
         public class scoreQueryDTO
@@ -21,70 +21,82 @@ namespace FENLARIA.TMS7.DTO.Other
             /// Hidden in the grid but kept on the row so a selected record can be found by GID.
             /// </summary>
             [DTOQuery(IsHidden = true)]
+            [DataMember]
             public string GID
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string TYPE
             {
                 get;
                 set;
             }
+            [DataMember]
             public int SIGNED_INTEGRITY_SCORE
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public int SIGNED_TIMELINESS_SCORE
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public int SIGNED_ATTITUDE_SCORE
             {
                 get;
                 set;
             }
+            [DataMember]
             public int SIGNED_SATISFIED_SCORE
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string SIGNED_INTEGRITY_COMMENT
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string SIGNED_TIMELINESS_COMMENT
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string SIGNED_ATTITUDE_COMMENT
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string CREATED_BY
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public DateTime CREATED_DATE
             {
                 get;
                 set;
             }
 
+            [DataMember]
             public string UPDATED_BY
             {
                 get;
@@ -94,6 +106,7 @@ namespace FENLARIA.TMS7.DTO.Other
             /// <summary>
             /// Not nullable, so a record never updated shows DateTime.MinValue here.
             /// </summary>
+            [DataMember]
             public DateTime UPDATED_DATE
             {
                 get;
