@@ -49,6 +49,7 @@ namespace FENLARIA.TMS7.DTO.Pod
         /// <summary>
         /// 是否需要分摊费用
         /// </summary>
+        [DataMember]
         public string Allot { get; set; }
 
     }
