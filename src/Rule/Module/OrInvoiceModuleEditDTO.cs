@@ -73,7 +73,7 @@ namespace FENLARIA.TMS7.DTO.Rule.Module
                     ,AutoComplateAdvancedSearchAction = "GetCustomerBUListByPage"//高级搜索地址
                     ,AutoComplateAdvancedSearchType = typeof(CustomerQueryDTO) //高级搜索类型
                     ,AutoComplateSourceUrl ="GetCustomerBUList" //自动完成请求地址
-                    ,AutoComplateSndID="CUSTOMER_GID"//对应属性名称
+                    ,AutoComplateSndID="BU_GID"//对应属性名称
             )]
 		public string BU_ID { get; set; }
 
