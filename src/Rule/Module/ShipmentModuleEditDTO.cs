@@ -90,7 +90,7 @@ namespace FENLARIA.TMS7.DTO.Rule.Module
             AutoComplateAdvancedSearchAction="GetServiceProviderListByPage", 
             AutoComplateAdvancedSearchType=typeof(ServiceProviderQueryDTO), 
             AutoComplateSourceUrl="GetServiceProviderList", 
-            AutoComplateSndID="ACTUAL_SP_GID", 
+            AutoComplateSndID="PLANED_SP_GID", 
             AutoComplateIsMatch=true,AutoComplateIsAdvancedSearch=true)]
         public string PLANED_SP_ID { get; set; }
 
@@ -103,8 +103,8 @@ namespace FENLARIA.TMS7.DTO.Rule.Module
         public string ACTUAL_SP_GID { get; set; }
 
         /// <summary>
-        /// The attribute settings match those on PLANED_SP_ID, including the AutoComplateSndID
-        /// target. A chosen provider therefore writes into ACTUAL_SP_GID from either control.
+        /// The attribute settings match those on PLANED_SP_ID, except the AutoComplateSndID
+        /// target. A chosen provider here writes into ACTUAL_SP_GID.
         /// </summary>
         [DataMember]
         [DTOEdit("",CType = DTOEditAttribute.ControlType.TextSearch,
