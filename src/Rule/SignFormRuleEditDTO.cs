@@ -238,7 +238,7 @@ namespace FENLARIA.TMS7.DTO.Rule
         /// Whole numbers from -1 up, the only field here that allows -1.
         /// </summary>
         [DataMember]
-        [DTOEdit("流程录入", IsNegativeNumber = false, IsDigits = true, MaxValue = "100000000", MinValue = "-1")]
+        [DTOEdit("流程录入", IsNegativeNumber = true, IsDigits = true, MaxValue = "100000000", MinValue = "-1")]
         public decimal? SIGNFORMFLOW_PAGE { get; set; }
 
         /// <summary>
@@ -257,14 +257,14 @@ namespace FENLARIA.TMS7.DTO.Rule
         public string IS_TS { get; set; }
 
         /// <summary>
-        /// Range starts at -100000000, yet IsNegativeNumber is false.
+        /// Range starts at -100000000, so IsNegativeNumber is true.
         /// </summary>
         [DataMember]
-        [DTOEdit("流程录入", IsNegativeNumber = false, IsDigits = false, MaxValue = "100000000", MinValue = "-100000000")]
+        [DTOEdit("流程录入", IsNegativeNumber = true, IsDigits = false, MaxValue = "100000000", MinValue = "-100000000")]
         public decimal? TS_X_COORD { get; set; }
 
         [DataMember]
-        [DTOEdit("流程录入", IsNegativeNumber = false, IsDigits = false, MaxValue = "100000000", MinValue = "-100000000")]
+        [DTOEdit("流程录入", IsNegativeNumber = true, IsDigits = false, MaxValue = "100000000", MinValue = "-100000000")]
         public decimal? TS_Y_COORD { get; set; }
 
         [DataMember]
