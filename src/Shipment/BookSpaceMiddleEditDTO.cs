@@ -11,8 +11,8 @@ namespace FENLARIA.TMS7.DTO.Shipment
     /// marks only take effect under a serializer that reads them without it. Keys and audit fields
     /// use the Hidden control so they round-trip through the form without being shown.
     /// MIDDLE_LOCATION_ID is picked through an advanced search box, and its AutoComplateSndID
-    /// writes the chosen row's GID to SRC_LOCATION_GID with the alias 始发港代码, not to
-    /// MIDDLE_LOCATION_GID. Only the ship name and the location picker carry the "中转信息" group name;
+    /// writes the chosen row's GID to MIDDLE_LOCATION_GID; the picker keeps the alias 始发港代码.
+    /// Only the ship name and the location picker carry the "中转信息" group name;
     /// the others pass an empty group. Ship name is capped at 300 characters and flight number at
     /// 20. IsNewLine puts planned departure on a new row with planned arrival after it.
     /// </summary>
@@ -49,7 +49,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
             AutoComplateIsAdvancedSearch = true,
             AutoComplateIsMatch = true,
             AutoComplateSourceUrl = "GetLocationList",
-            AutoComplateSndID = "SRC_LOCATION_GID",
+            AutoComplateSndID = "MIDDLE_LOCATION_GID",
             Alias = "始发港代码")]
         public string MIDDLE_LOCATION_ID { get; set; }
 
