@@ -136,6 +136,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "QpTypePSC")]
         public string QP_TYPE_PSC { set; get; }
+        [DataMember]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedHelp = true, DropDownListHelpKey = "qualityproblem_TT_HANDLE_STATUS")]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "QpTTHandleStatus")]
         public string TT_HANDLE_STATUS { set; get; }
