@@ -185,7 +185,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// 服务商名称
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.Decimal,ReadOnly = true)]
+        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.Text,ReadOnly = true)]
         public string ACTUAL_SP_NAME { get; set; }
 
         /// <summary>
