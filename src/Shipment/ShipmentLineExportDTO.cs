@@ -178,6 +178,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 发货省
         /// </summary>
+        [DataMember]
         public string SRC_PROVINCE { get; set; }
 
         /// <summary>
