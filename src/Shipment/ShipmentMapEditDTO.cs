@@ -131,7 +131,7 @@ public class ShipmentMapEditDTO
         AutoComplateSourceUrl = "GetCountyList",
         AutoComplateIsAdvancedSearch = true,
         AutoComplateAdvancedSearchAction = "GetCountyListByPage",
-        AutoComplateAdvancedSearchType = typeof(county))]
+        AutoComplateAdvancedSearchType = typeof(CountyInfoQueryDTO))]
     public string DEST_COUNTY_ID { get; set; }
     
     /// <summary>
