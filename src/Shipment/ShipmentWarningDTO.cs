@@ -96,7 +96,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
            AutoComplateIsAdvancedSearch = true,
            AutoComplateIsMatch = true,
            AutoComplateSourceUrl = "GetTransportModeList",
-           AutoComplateSndID = "PLAN_TM_GID")]
+           AutoComplateSndID = "PLANED_TM_GID")]
         public string PLANED_TM_ID { set; get; }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
            AutoComplateIsAdvancedSearch = true,
            AutoComplateIsMatch = true,
            AutoComplateSourceUrl = "GetServiceProviderList",
-           AutoComplateSndID = "PLAN_SP_GID")]
+           AutoComplateSndID = "PLANED_SP_GID")]
         public string PLANED_SP_ID { set; get; }
 
 
