@@ -13,6 +13,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 编号
         /// </summary>
+        [DataMember]
         public string SHIPMENT_ID { set; get; }
 
         /// <summary>
