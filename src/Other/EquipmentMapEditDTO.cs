@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Cloud.DTO.CommonData;
-using FENLARIA.Cloud.DTO.Model;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
@@ -137,7 +136,7 @@ namespace FENLARIA.TMS7.DTO.Other
         [DTOEditAttribute("可视化查询",
                        CType = DTOEditAttribute.ControlType.AutoComplate,
                        AutoComplateAdvancedSearchAction = "GetCountyListByPage",
-                       AutoComplateAdvancedSearchType = typeof(county),
+                       AutoComplateAdvancedSearchType = typeof(CountyInfoQueryDTO),
                        AutoComplateIsAdvancedSearch = true,
                        AutoComplateIsMatch = true,
                        AutoComplateSourceUrl = "GetCountyList")]

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Cloud.DTO.CommonData;
-using FENLARIA.Cloud.DTO.Model;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
