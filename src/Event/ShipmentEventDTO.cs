@@ -152,7 +152,7 @@ namespace FENLARIA.TMS7.DTO.Event
         /// 实际服务商
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.FLOAT, ReadOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Text, ReadOnly = true)]
         public string ACTUAL_SP_NAME { get; set; }
 
         /// <summary>
