@@ -33,7 +33,7 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string STATUS_CODE => this.STATUS;
+        public string STATUS_CODE { get => this.STATUS; private set { } }
 
         /// <summary>
         /// 询价单日期
