@@ -393,8 +393,8 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
         [DataMember]
         public string ShowPackageItemName
         {
-            // Read-only, so a DataContractSerializer writes it out but has no setter to read it
-            // back into; the value is always recomputed from IsPackage.
+            // The empty private setter lets a DataContractSerializer write it out and read it
+            // back without keeping it; the value is always recomputed from IsPackage.
             get
             {
                 // A package line shows PackageRemark and an item line shows ItemID; both default
@@ -402,6 +402,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
                 // empty or null.
                 return IsPackage ? PackageRemark : ItemID;
             }
+            private set { }
         }
 
         /// <summary>
@@ -431,6 +432,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
                     || DamageNumber != 0
                     || LostNumber != 0;
             }
+            private set { }
         }
         #endregion
 
