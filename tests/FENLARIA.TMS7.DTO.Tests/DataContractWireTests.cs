@@ -1,4 +1,6 @@
 using System.Globalization;
+using System.Runtime.Serialization;
+using System.Text;
 using FENLARIA.TMS7.DTO.Api;
 using FENLARIA.TMS7.DTO.Api.Shipment;
 using FENLARIA.TMS7.DTO.Api.v2;
@@ -52,6 +54,8 @@ public class DataContractWireTests
     [InlineData(typeof(ImportPackageDTO), "NET_WEIGHT", "7")]
     [InlineData(typeof(ImportBdjgPackageDTO), "NET_WEIGHT", "7")]
     [InlineData(typeof(ImportWpPackageDTO), "NET_WEIGHT", "7")]
+    [InlineData(typeof(DriverMstApiDTO), "IS_UPDATE_EMPTY", "Y")]
+    [InlineData(typeof(OrderInfo.OrderTrackingEditDTO), "GUID", "T1")]
     public void LoneMembersBesideMarkedSiblings_AreSent(Type type, string member, string value)
     {
         var prop = type.GetProperty(member);
@@ -63,5 +67,21 @@ public class DataContractWireTests
 
         Assert.NotNull(sent);
         Assert.Equal(expected, sent.ToObject(prop.PropertyType));
+    }
+
+    // A get-only [DataMember] makes DataContractSerializer throw; the computed members carry empty setters.
+    [Fact]
+    public void ComputedDataMembers_AreWrittenByDataContractSerializer()
+    {
+        string Write(object dto)
+        {
+            using var stream = new MemoryStream();
+            new DataContractSerializer(dto.GetType()).WriteObject(stream, dto);
+            return Encoding.UTF8.GetString(stream.ToArray());
+        }
+
+        Assert.Contains("<ORDER_RELEASE_TYPE_PSC_CODE>R1</ORDER_RELEASE_TYPE_PSC_CODE>", Write(new OrderInfo.OrderInfoQueryDTO { ORDER_RELEASE_TYPE_PSC = "R1" }));
+        Assert.Contains("<STATUS_CODE>30</STATUS_CODE>", Write(new Financials.InquiryInfo.InquiryInfoQueryDTO { STATUS = "30" }));
+        Assert.Contains("<IsExceptionPodLine>true</IsExceptionPodLine>", Write(new OrderInfo.SnapshotSignInfo { DamageNumber = 2 }));
     }
 }

@@ -59,4 +59,20 @@ public class PageMetadataTests
         Assert.Equal(DTOEditAttribute.ControlType.STATUSBAR, status.CType);
         Assert.Equal((typeof(ITmsStatusBarConvert), "WAVE_PLAN"), (status.StatusBarConvertClass, status.StatusBarConvertType));
     }
+
+    // An auto-complete box writes the chosen row's GID into the hidden field its AutoComplateSndID names.
+    [Theory]
+    [InlineData(typeof(Shipment.ShipmentWarningDTO), "PLANED_TM_ID")]
+    [InlineData(typeof(Rule.Module.ShipmentModuleEditDTO), "PLANED_SP_ID")]
+    [InlineData(typeof(Rule.Module.OrInvoiceModuleEditDTO), "BU_ID")]
+    [InlineData(typeof(Other.EquipmentMapEditDTO), "DEST_LOCATION_ID")]
+    [InlineData(typeof(Shipment.BookSpaceMiddleEditDTO), "MIDDLE_LOCATION_ID")]
+    public void AutoComplete_WritesItsGidIntoAFieldOfItsOwn(Type type, string picker)
+    {
+        var target = Attr<DTOEditAttribute>(type, picker).AutoComplateSndID;
+
+        Assert.NotNull(type.GetProperty(target));
+        var sharing = type.GetProperties().Where(p => p.Name != picker && p.GetCustomAttribute<DTOEditAttribute>()?.AutoComplateSndID == target);
+        Assert.Empty(sharing);
+    }
 }
