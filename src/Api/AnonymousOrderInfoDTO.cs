@@ -252,9 +252,7 @@ namespace FENLARIA.TMS7.DTO.Api
         [ConvertValue("Y:是,N:否")]
         public string IS_SPLIT { get; set; }
 
-        /// <summary>
-        /// This has no DataMember, so a DataContract serializer neither writes nor reads it.
-        /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string PARENT_ORDER_GID { get; set; }
 
@@ -265,11 +263,10 @@ namespace FENLARIA.TMS7.DTO.Api
         [DTOQuery(IsSearch = false, NotSort = true)]
         public int PRINT_TIME { get; set; }
 
-        /// <summary>
-        /// This is not a DataMember and does not cross the DataContract boundary.
-        /// </summary>
+        [DataMember]
         public string DELIVERY { get; set; }
 
+        [DataMember]
         public string ORDER_INFO_REMARK { get; set; }
 
         [DataMember]
@@ -303,9 +300,9 @@ namespace FENLARIA.TMS7.DTO.Api
         [DataMember]
         public decimal KILOMETERS { get; set; } // 公里数
         /// <summary>
-        /// This has no DataMember, so it is left out of DataContract serialization even though it
-        /// has a value mapping; 0, 1 and 2 are the mapped codes.
+        /// The value mapping covers the codes 0, 1 and 2.
         /// </summary>
+        [DataMember]
         [ConvertValue("0:同步成功,1:同步中,2:同步失败")]
         public decimal? API_STATUS { get; set; }
         [DataMember]

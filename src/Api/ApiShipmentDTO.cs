@@ -843,8 +843,7 @@ public class ApiShipmentDTO
 
 /// <summary>
 /// Unlike ApiShipmentDTO, this class is a data contract, so only members marked DataMember are
-/// serialized. EQUIPMENT_GID, EQUIPMENT_TYPE_GID, GPS_GID and TEMPERATURE_GID are left out of the
-/// payload.
+/// serialized. The GID fields are marked too, so they travel alongside their IDs.
 /// </summary>
 [System.Runtime.Serialization.DataContract]
 public class ApiShipmentEquipmentTypeDTO
@@ -852,17 +851,12 @@ public class ApiShipmentEquipmentTypeDTO
     [System.Runtime.Serialization.DataMember]
 
     public string EQUIPMENT_ID { get; set; }
-    /// <summary>
-    /// Not serialized, because the class is a data contract and this member has no DataMember
-    /// attribute.
-    /// </summary>
+    [System.Runtime.Serialization.DataMember]
     public string EQUIPMENT_GID { get; set; }
 
     [System.Runtime.Serialization.DataMember]
     public string EQUIPMENT_TYPE_ID { get; set; }
-    /// <summary>
-    /// Not serialized; it has no DataMember attribute.
-    /// </summary>
+    [System.Runtime.Serialization.DataMember]
     public string EQUIPMENT_TYPE_GID { get; set; }
 
     /// <summary>
@@ -919,9 +913,7 @@ public class ApiShipmentEquipmentTypeDTO
 
     [System.Runtime.Serialization.DataMember]
     public string GPS_ID { get; set; }
-    /// <summary>
-    /// Not serialized; it has no DataMember attribute.
-    /// </summary>
+    [System.Runtime.Serialization.DataMember]
     public string GPS_GID { get; set; }
 
     [System.Runtime.Serialization.DataMember]
@@ -929,8 +921,6 @@ public class ApiShipmentEquipmentTypeDTO
 
     [System.Runtime.Serialization.DataMember]
     public string TEMPERATURE_ID { get; set; }
-    /// <summary>
-    /// Not serialized; it has no DataMember attribute.
-    /// </summary>
+    [System.Runtime.Serialization.DataMember]
     public string TEMPERATURE_GID { get; set; }
 }

@@ -861,6 +861,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 责任操作状态
         /// </summary>
+        [DataMember]
         public string WORK_STATUS { get; set; }
 
         /// <summary>
@@ -979,6 +980,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 承运商GID
         /// </summary>
+        [DataMember]
         public string SERVICE_PROVIDER_GID { get; set; }
         /// <summary>
         /// 承运商ID
@@ -999,6 +1001,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 客户GID
         /// </summary>
+        [DataMember]
         public string CUSTOMER_GID { get; set; }
         /// <summary>
         /// 客户ID
@@ -1064,6 +1067,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 状态
         /// </summary>
+        [DataMember]
         public string STATUS { get; set; }
         /// <summary>
         /// 一级质量问题

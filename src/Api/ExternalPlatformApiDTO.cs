@@ -92,9 +92,9 @@ namespace FENLARIA.TMS7.DTO.Api
         }
 
         /// <summary>
-        /// REQUEST_URL has no DataMember, so under DataContract serialization it is left out of the
-        /// payload and only set in code.
+        /// The platform's request URL.
         /// </summary>
+        [DataMember]
         public string REQUEST_URL
         {
             get; set;

@@ -13,8 +13,7 @@ using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.Api
 {
     /// <summary>
-    /// Only members marked DataMember cross the data contract, so ADDRESS_GUID and APPOINT_STATUS
-    /// never travel in serialized payloads even though they are public. The Serializable attribute
+    /// Only members marked DataMember cross the data contract. The Serializable attribute
     /// does not widen that set when DataContractSerializer is used. RELEASE_FROM_TYPE_PSC,
     /// LATE_PICKUP_DATE and LATE_DELIVERY_DATE are marked IsRequired, so deserialization fails if
     /// they are absent from the payload. Their Required attribute is a separate check that only
@@ -105,6 +104,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 备用字段,原为创建地址(CREATE_CON),导入需求(IMPORT_SPECIAL),报错：地址类型
         /// </summary>
+        [DataMember]
         public string ADDRESS_GUID { get; set; }
         /// <summary>
         /// 客户单号
@@ -259,6 +259,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 调度状态
         /// </summary> 
+        [DataMember]
         public string APPOINT_STATUS { get; set; }
         /// <summary>
         /// OMS单号

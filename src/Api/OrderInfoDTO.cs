@@ -55,10 +55,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public string STATUS { get; set; }
 
 
-        /// <summary>
-        /// This property has no DataMember attribute, so under the data contract it is never
-        /// serialized; its converted value is only available in process.
-        /// </summary>
+        [DataMember]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "OrderFromType")]
         public string RELEASE_FROM_TYPE_PSC { get; set; }
 
@@ -88,14 +85,13 @@ namespace FENLARIA.TMS7.DTO.Api
         [DataMember(IsRequired = true)]
         public string CUSTOMER_ID { get; set; }
 
-        /// <summary>
-        /// CREATED_BY, CREATED_DATE and DOMAIN_NAME carry no DataMember, so they are never part of
-        /// the serialized contract and must be set on the server side if used.
-        /// </summary>
+        [DataMember]
         public string CREATED_BY { get; set; }
 
+        [DataMember]
         public DateTime? CREATED_DATE { get; set; }
 
+        [DataMember]
         public string DOMAIN_NAME { get; set; }
 
         [DataMember]
@@ -248,9 +244,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public decimal? SHIPMENT_LOADING_RATE { get; set; }
         [DataMember]
         public decimal? ORDER_LOADING_RATE { get; set; }
-        /// <summary>
-        /// SIGNED_STATUS has no DataMember and is left out of the serialized contract.
-        /// </summary>
+        [DataMember]
         public string SIGNED_STATUS { get; set; }
         [DataMember]
         public string COST_CENTER_GID { get; set; }
@@ -369,8 +363,8 @@ namespace FENLARIA.TMS7.DTO.Api
         [DataMember]
         public string IS_URGENCY { get; set; }
         /// <summary>
-        /// Holds a second form of RELEASE_FROM_TYPE_PSC. Unlike that property it is a DataMember,
-        /// so this is the one that reaches the wire.
+        /// Holds a second form of RELEASE_FROM_TYPE_PSC; both are DataMembers and travel side by
+        /// side.
         /// </summary>
         [DataMember]
         public string RELEASE_FROM_TYPE_PSC_S { get; set; }

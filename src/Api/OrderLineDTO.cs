@@ -392,17 +392,12 @@ namespace FENLARIA.TMS7.DTO.Api
 
         /// <summary>
         /// This block holds weight units used only by the web component, next to the WEIGHT_DIS_UOM
-        /// and NET_WEIGHT_DIS_UOM contract members. This member has no [DataMember], so
-        /// DataContractSerializer skips it and its value is lost across a serialized round trip.
-        /// Neither member in the block carries [ConvertValue], so no code-to-text conversion is
-        /// applied to them.
+        /// and NET_WEIGHT_DIS_UOM contract members. Neither member in the block carries
+        /// [ConvertValue], so no code-to-text conversion is applied to them.
         /// </summary>
+        [DataMember]
         public string WEIGHT_UOM { get; set; }
 
-        /// <summary>
-        /// Unlike WEIGHT_UOM just above, this member is serialized, so the pair behaves differently
-        /// when sent.
-        /// </summary>
         [DataMember]
         public string NET_WEIGHT_UOM { get; set; }
 

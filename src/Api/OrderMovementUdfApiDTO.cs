@@ -95,10 +95,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public DateTime CREATED_DATE { get; set; }
         [DataMember]
         public string UPDATED_BY { get; set; }
-        /// <summary>
-        /// Not a DataMember, so the update date is never serialized and is always null or default
-        /// on a received instance.
-        /// </summary>
+        [DataMember]
         public DateTime? UPDATED_DATE { get; set; }
         [DataMember]
         public string DISPATCH_TYPE { get; set; }
@@ -316,10 +313,11 @@ namespace FENLARIA.TMS7.DTO.Api
         [DataMember]
         public decimal? ORA_VOLUME { get; set; }
         /// <summary>
-        /// Neither unit field is a DataMember, so gross weight and volume travel without their
-        /// units and receivers must know them another way.
+        /// Units of GROSS_WEIGHT and GROSS_VOLUME, sent with them.
         /// </summary>
+        [DataMember]
         public string GROSS_WEIGHT_UOM { get; set; }
+        [DataMember]
         public string GROSS_VOLUME_UOM { get; set; }
         [DataMember]
         public string PROJECT_ID { get; set; }//项目代码

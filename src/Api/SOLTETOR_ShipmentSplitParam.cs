@@ -52,17 +52,17 @@ namespace FENLARIA.TMS7.DTO.Api
         public string API_RECEIPT { get; set; }
     }
 
-    /// <summary>
-    /// The properties have no DataMember mark, so a data contract serializer leaves them out.
-    /// </summary>
     [DataContract]
     public class ERP_RESP_INFO
     {
         /// <summary>
         /// The same three ERP fields used on the split line.
         /// </summary>
+        [DataMember]
         public string P_USER_ID { get; set; }
+        [DataMember]
         public string P_RESP_ID { get; set; }
+        [DataMember]
         public string PI_APP_ID { get; set; }
     }
 }

@@ -77,15 +77,13 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 集装箱编码
         /// </summary>
+        [DataMember]
         public string CONTAINER_NO { get; set; }
         /// <summary>
         /// 集装箱类型
         /// </summary>
+        [DataMember]
         public string CONTAINER_TYPE { get; set; }
-        /// <summary>
-        /// The container number and type above have no DataMember, so they are left out of this
-        /// message.
-        /// </summary>
         [DataMember]
         public SendShipmentOtherDTO OTHER { get; set; }
 

@@ -197,11 +197,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public string SRC_CONTACT_NAME           { get; set; }
         [DataMember]
         public string SRC_CONTACT_PHONE          { get; set; }
-        /// <summary>
-        /// With no DataMember attribute, this property is left out of the contract. Because the
-        /// class is a DataContract, both DataContractSerializer and Newtonsoft.Json serialize
-        /// opt-in, so SRC_REGION is never sent or read.
-        /// </summary>
+        [DataMember]
         public string SRC_REGION                 { get; set; }
         [DataMember]
         public string SRC_CITY                  { get; set; }
@@ -229,10 +225,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public string DEST_CONTACT_NAME          { get; set; }
         [DataMember]
         public string DEST_CONTACT_PHONE         { get; set; }
-        /// <summary>
-        /// This has no DataMember attribute, so like SRC_REGION, DEST_REGION is excluded from the
-        /// serialized contract on both serializers.
-        /// </summary>
+        [DataMember]
         public string DEST_REGION                { get; set; }
         [DataMember]
         public string DEST_COUNTY_ID               { get; set; }
@@ -710,10 +703,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// 客户订单行ID + 备货清单行ID 截断拼接
         /// </summary>
         public string ERP_ORDER_LINE_ID { get; set; }
-        /// <summary>
-        /// HAZMAT has no DataMember attribute here, so on package items it is excluded from
-        /// serialization. Only the shipment-level HAZMAT is exchanged.
-        /// </summary>
+        [DataMember]
         public string HAZMAT { get; set; }
     }
     /// <summary>

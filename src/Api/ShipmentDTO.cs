@@ -28,24 +28,18 @@ namespace FENLARIA.TMS7.DTO.Api
         [DataMember]
         public bool ORDER_CANCEL_INSTEAD_DEL { get; set; }
 
-        /// <summary>
-        /// This property has no [DataMember] on a [DataContract] type. DataContractSerializer
-        /// therefore neither reads nor writes it, and it can only be set by code or by a serializer
-        /// that ignores data contracts.
-        /// </summary>
+        [DataMember]
         public string MULTI_ROLE_ID { get; set; }
          
         /// <summary>
         /// The attribute restricts the type to an inline code list, C_ORDER_NO or EXT_SHIPMENT_ID.
-        /// It tells the handler which kind of identifier MULTI_ROLE_ID holds. Like MULTI_ROLE_ID,
-        /// it is not a data member.
+        /// It tells the handler which kind of identifier MULTI_ROLE_ID holds.
         /// </summary>
+        [DataMember]
         [ConvertValue("C_ORDER_NO:客户订单号,EXT_SHIPMENT_ID:外部运单号")]
         public string MULTI_ROLE_ID_TYPE { get; set; }
 
-        /// <summary>
-        /// This flag is not a data member either, so contract serialization always leaves it false.
-        /// </summary>
+        [DataMember]
         public bool NO_COMMIT { get; set; }
     }
 
@@ -117,10 +111,7 @@ namespace FENLARIA.TMS7.DTO.Api
     [DataContract]
     public class ShipmentLineApiDTO
     {
-        /// <summary>
-        /// This property has no [DataMember], so DataContractSerializer skips it on this
-        /// [DataContract] type.
-        /// </summary>
+        [DataMember]
         public decimal LINE_ID { get; set; }
         [DataMember]
         public string ORDER_MOVEMENT_ID { get; set; }

@@ -477,12 +477,9 @@ namespace FENLARIA.TMS7.DTO.Api
 
 
         /// <summary>
-        /// This property has no DataMember attribute. Because the class is marked DataContract,
-        /// DataContractSerializer serializes only the members that carry DataMember. SRC_REGION is
-        /// therefore never written to or read from the wire, and it keeps its value only while the
-        /// object stays in process. Every other SRC_ address field beside it does carry the
-        /// attribute. Adding DataMember here would change the contract that clients see.
+        /// 获取或设置 SRC_REGION
         /// </summary>
+        [DataMember]
         public string SRC_REGION { get; set; }
 
         /// <summary>
@@ -564,11 +561,9 @@ namespace FENLARIA.TMS7.DTO.Api
         public string DEST_CONTACT_PHONE { get; set; }
 
         /// <summary>
-        /// Like SRC_REGION, DEST_REGION has no DataMember attribute. Under the opt-in DataContract
-        /// rules it is left out of serialized output, and incoming payloads never fill it, even if
-        /// they contain an element with this name. Keep SRC_REGION and DEST_REGION in step if
-        /// either one is ever exposed, so the source and destination address shapes still match.
+        /// 获取或设置 DEST_REGION
         /// </summary>
+        [DataMember]
         public string DEST_REGION { get; set; }
 
         /// <summary>

@@ -9,10 +9,9 @@ using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.Api
 {
     /// <summary>
-    /// Only members marked DataMember take part in DataContract serialization, so REGION and
-    /// SHOWN_ON_OR are skipped by that serializer while Newtonsoft.Json still writes them.
-    /// TRACKING_DATE is a required non-nullable DateTime, but the arrival, departure and signed
-    /// dates are non-nullable too, so an omitted value reads as DateTime.MinValue rather than null
+    /// Only members marked DataMember take part in DataContract serialization. TRACKING_DATE
+    /// is a required non-nullable DateTime, but the arrival, departure and signed dates are
+    /// non-nullable too, so an omitted value reads as DateTime.MinValue rather than null
     /// and cannot be told apart from a real date. Code fields such as TRACKING_TYPE_SC,
     /// TRACKING_FROM_SC and IS_STOP_RELATED carry ConvertValue mappings, so they should hold codes
     /// known to those mappings. The ten SPT_UDF fields all share the same DTOEdit group label.
@@ -75,6 +74,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 区域代码
         /// </summary>
+        [DataMember]
         public String REGION { get; set; }
 
         /// <summary>
@@ -157,6 +157,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary>
         /// 是否在OR显示
         /// </summary>
+        [DataMember]
         [ConvertValue("Y:是,N:否")]
         public String SHOWN_ON_OR { get; set; }
         /// <summary>

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 namespace FENLARIA.TMS7.DTO.Api.EvsaRen
 {
     /// <summary>
-    /// Rating upload paired with DRAREZO_podDTO. POD_GUID has no DataMember here, so
-    /// DataContractSerializer leaves it out.
+    /// Rating upload paired with DRAREZO_podDTO.
     /// </summary>
     [DataContract]
     public class DRAREZO_ScoreDTO
@@ -40,6 +39,7 @@ namespace FENLARIA.TMS7.DTO.Api.EvsaRen
         /// <summary>
         /// 相关文件ID
         /// </summary>
+        [DataMember]
         public string POD_GUID { get; set; }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace FENLARIA.TMS7.DTO.Api.EvsaRen
     }
 
     /// <summary>
-    /// Proof-of-delivery receipt. The revocation fields ending in 1 have no DataMember and are
-    /// omitted under DataContractSerializer; only the sign fields travel.
+    /// Proof-of-delivery receipt. The revocation fields ending in 1 travel alongside the sign
+    /// fields.
     /// </summary>
     [DataContract]
     public class DRAREZO_podDTO
@@ -124,22 +124,27 @@ namespace FENLARIA.TMS7.DTO.Api.EvsaRen
         /// <summary>
         /// 撤销签收
         /// </summary>
+        [DataMember]
         public string Z_SIGN_STAT1 { get; set; }
         /// <summary>
         /// 撤销日期
         /// </summary>
+        [DataMember]
         public string Z_SIGN_DATE1 { get; set; }
         /// <summary>
         /// 撤销时间
         /// </summary>
+        [DataMember]
         public string Z_SIGN_TIME1 { get; set; }
         /// <summary>
         /// 撤销人
         /// </summary>
+        [DataMember]
         public string Z_SIGN_PERS1 { get; set; }
         /// <summary>
         /// 撤销备注
         /// </summary>
+        [DataMember]
         public string ZREMARK1 { get; set; }
         /// <summary>
         /// 相关文件ID

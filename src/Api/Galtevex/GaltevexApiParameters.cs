@@ -10,21 +10,19 @@ namespace FENLARIA.TMS7.DTO.Api.Galtevex
     {
 
     }
-    /// <summary>
-    /// Only members marked DataMember take part in DataContract serialization. Neither property
-    /// below carries that attribute.
-    /// </summary>
     [DataContract]
     public class TransitAddressParameter
     {
         /// <summary>
         /// 订单号
         /// </summary>
+        [DataMember]
         public string? ORDER_GID { get; set; }
         /// <summary>
         /// Both properties are declared as nullable reference types, so callers must allow for
         /// either one being null.
         /// </summary>
+        [DataMember]
         public string? TTID { get; set; }
     }
 }

@@ -156,9 +156,9 @@ namespace FENLARIA.TMS7.DTO.Api.Jalvavia
         public List<TosWavePlanResultCostLineDTO> costLines { get; set; }
 
         /// <summary>
-        /// Has no [DataMember], so the candidate list is never serialized and exists only inside
-        /// the process that fills it.
+        /// The candidate providers for this shipment.
         /// </summary>
+        [DataMember]
         public List<RentanorServiceproviderShare> AvailableServiceproviders { get; set; }
     }
 

@@ -6,8 +6,7 @@ namespace FENLARIA.TMS7.DTO.Api.Jalvavia
 {
     /// <summary>
     /// Carries one late-delivery compensation claim. Only members marked DataMember cross the
-    /// DataContract boundary; SERVICE_LEVEL_PSC has no DataMember, so it is dropped when the object
-    /// is serialized this way and arrives as null on the other side.
+    /// DataContract boundary.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -69,6 +68,7 @@ namespace FENLARIA.TMS7.DTO.Api.Jalvavia
         public string INCO_TERM_PSC { get; set; }
 
         /// <summary> 服务级别   </summary>        
+        [DataMember]
         public string SERVICE_LEVEL_PSC { get; set; }
 
 

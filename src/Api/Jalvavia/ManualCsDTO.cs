@@ -120,27 +120,25 @@ namespace FENLARIA.TMS7.DTO.Api.Jalvavia
         [DataMember]
         public string DOMAIN_NAME { get; set; }
 
-        /// <summary>
-        /// COMFIRM_DATE, COMFIRM_BY, MC_PROJECT_COST_PSC and MC_EXPENSE_PSC have no DataMember.
-        /// Under DataContract serialization they are left out and arrive empty, so a value that has
-        /// to cross the boundary needs the attribute first.
-        /// </summary>
+        [DataMember]
         public DateTime? COMFIRM_DATE { get; set; }
 
         /// <summary>
-        /// Filled together with COMFIRM_DATE when the header is confirmed; it is excluded from the
-        /// contract in the same way.
+        /// Filled together with COMFIRM_DATE when the header is confirmed.
         /// </summary>
+        [DataMember]
         public string COMFIRM_BY { get; set; }
 
         /// <summary>
-        /// A code value, like the other _PSC fields, and not part of the serialized contract.
+        /// A code value, like the other _PSC fields.
         /// </summary>
+        [DataMember]
         public string MC_PROJECT_COST_PSC      {get;set;}
        
         /// <summary>
-        /// Also a code value and also missing from the contract.
+        /// Also a code value.
         /// </summary>
+        [DataMember]
         public string MC_EXPENSE_PSC { get; set; }
 
     }

@@ -17,9 +17,9 @@ namespace FENLARIA.TMS7.DTO.Api.Jalvavia
         public string MC_GUID { get; set; }
 
         /// <summary>
-        /// LINE_ID has no DataMember, so DataContract serialization drops it and it arrives as 0.
-        /// It is a decimal, not an int, so keep that type if it must match a numeric key column.
+        /// LINE_ID is a decimal, not an int, so keep that type if it must match a numeric key column.
         /// </summary>
+        [DataMember]
         public decimal LINE_ID { get; set; }
         /// <summary>  到达点序  </summary>
         [DataMember]

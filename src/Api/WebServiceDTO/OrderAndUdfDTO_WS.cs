@@ -63,10 +63,7 @@ namespace FENLARIA.TMS7.DTO.Api.WebServiceDTO
         [DTOEdit("", CharacterType = CharacterType.withHyphen_Underline)]
         public string ORDER_ID { get; set; }
 
-        /// <summary>
-        /// This has no [DataMember], so the serializer never writes or reads it. It stays a local
-        /// value on the server side.
-        /// </summary>
+        [DataMember]
         public string ADDRESS_GUID { get; set; }
 
         /// <summary>
@@ -215,11 +212,13 @@ namespace FENLARIA.TMS7.DTO.Api.WebServiceDTO
         /// <summary>
         /// 订单状态
         /// </summary>
+        [DataMember]
         [ConvertValue(typeof(ITmsStatusValueConvert), "ORDER_INFO")]
         public string STATUS { get; set; }
         /// <summary>
         /// 预约状态
         /// </summary>
+        [DataMember]
         public string APPOINT_STATUS { get; set; }
         /// <summary>
         /// OMS订单ID

@@ -52,12 +52,7 @@ namespace FENLARIA.TMS7.DTO.Api.WebServiceDTO
         [DTOEdit("", CharacterType = CharacterType.ConvertValue)]
         public string ORDER_ID { get; set; }
 
-        /// <summary>
-        /// This property has no DataMember, and the class is a DataContract, so it is neither
-        /// written nor read on the wire. It keeps its value only within the process. Adding
-        /// DataMember would put a new element into the published contract that every sender and
-        /// receiver would see.
-        /// </summary>
+        [DataMember]
         public string ADDRESS_GUID { get; set; }
 
         /// <summary>
@@ -76,7 +71,7 @@ namespace FENLARIA.TMS7.DTO.Api.WebServiceDTO
 
         /// <summary>
         /// Plain string passed through as sent. It has no conversion rule, unlike STATUS, which
-        /// maps codes through the status converter and is itself not a DataMember.
+        /// maps codes through the status converter.
         /// </summary>
         [DataMember]
         public string SAPSTATUS { get; set; }
@@ -214,11 +209,13 @@ namespace FENLARIA.TMS7.DTO.Api.WebServiceDTO
         /// <summary>
         /// 订单状态
         ///</summary>
+        [DataMember]
         [ConvertValue(typeof(ITmsStatusValueConvert), "ORDER_INFO")]
         public string STATUS { get; set; }
         /// <summary>
         /// 预约状态
         /// </summary>
+        [DataMember]
         public string APPOINT_STATUS { get; set; }
 
         /// <summary>
