@@ -365,9 +365,10 @@ public class CommitBidArgs
     public decimal AVAILABLE_PACK { get; set; }
 
     /// <summary>
-    /// IS_NEGOTIATE has no DataMember attribute. Because the class is a DataContract, it is left
-    /// out of data-contract serialization and stays "N" unless set in code.
+    /// IS_NEGOTIATE is a data member; it defaults to "N" when the object is constructed and the
+    /// value is omitted.
     /// </summary>
+    [DataMember]
     public string IS_NEGOTIATE { get; set; } = "N";
     [DataMember]
     public decimal BID_AMOUNT { get; set; }

@@ -33,6 +33,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// 期待账单周期内第几次
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal BILL_CYCLE { get; set; }
 

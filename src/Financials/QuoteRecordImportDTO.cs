@@ -13,9 +13,9 @@ namespace FENLARIA.TMS7.DTO.Financials
     public class QuoteRecordImportDTO
     {
         /// <summary>
-        /// Key only, with no DataMember, so under data-contract serialization this value is not
-        /// carried; it must be set on the server side.
+        /// Key of the record, serialized with the rest of the contract.
         /// </summary>
+        [DataMember]
         [PrimaryKey]
         [Required]
         public string SERVICE_PROVIDER_ID

@@ -17,8 +17,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// Hidden keys let the instalment row be matched on save without being shown. PAYMENT_DATE
         /// and PAYMENT_CHARGE carry Required, but both are value types, so a default 0001-01-01
         /// date or a zero charge still passes Required; any real check has to compare against those
-        /// defaults. BILL_CYCLE has no DataMember, while the class is a DataContract, so a
-        /// DataContract serializer leaves it out even though the form keeps it hidden.
+        /// defaults. BILL_CYCLE is kept hidden on the form but is still sent as a data member.
         /// PAYMENT_SCALE and PAYMENT_CHARGE use an Integer control with Decimals = "2", so the form
         /// accepts two decimal places; for example a scale of 33.33 on a 300.00 total gives 99.99.
         /// PAYMENT_METHOD is stored as a code and rendered as a drop-down through the PayMethod
@@ -50,6 +49,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// 账单周期
         /// </summary>
+        [DataMember]
 		[DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public decimal BILL_CYCLE { get; set; }
 

@@ -30,6 +30,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// 表示某个结算单的不同的结算计划ID, 不会重复，每次新增的时候需要在原基础上加1
         /// </summary>
+        [DataMember]
         public decimal LINE_ID { get; set; }
 
         /// <summary>

@@ -50,11 +50,12 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
 		public string IS_AGENCY_FUND { get; set; } // IS_AGENCY_FUND (VARCHAR2(10))
 
 		/// <summary>
-		/// BILLING_TYPE and CURRENCY_SC have no DataMember and are not serialized, so the currency
-		/// of AMOUNT is lost on the wire.
+		/// BILLING_TYPE and CURRENCY_SC are serialized, so the currency of AMOUNT travels with it.
 		/// </summary>
+		[DataMember]
 		public string BILLING_TYPE { get; set; } // BILLING_TYPE (VARCHAR2(50))
 
+		[DataMember]
 		public string CURRENCY_SC { get; set; } // CURRENCY_SC (VARCHAR2(50))
 		[DataMember]
 		public string TAX_CATEGORY { get; set; } // TAX_CATEGORY (VARCHAR2(10))
@@ -67,10 +68,13 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
 		[DataMember]
 		public string TAX_INCLUDED { get; set; } = "N";
 
+		[DataMember]
 		public string OR_INVOICE_GID { get; set; } // OR_INVOICE_GID (VARCHAR2(255))
 
+		[DataMember]
 		public string OR_INVOICE_ID { get; set; } // OR_INVOICE_ID (VARCHAR2(100))
 
+		[DataMember]
 		public decimal? OR_INVOICE_LINE_ID { get; set; } // OR_INVOICE_LINE_ID (NUMBER)
 
 		/// <summary>

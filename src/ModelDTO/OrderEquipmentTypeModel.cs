@@ -65,26 +65,31 @@ namespace FENLARIA.TMS7.DTO.ModelDTO
 		/// <summary>
 		/// 车牌
 		/// </summary>
+		[DataMember]
 		[Column("TRAILER_PLATE_NO"), Description("车牌")]
 		public string TRAILER_PLATE_NO { get; set; } // 车牌
 		/// <summary>
 		/// 挂车固定箱号
 		/// </summary>
+		[DataMember]
 		[Column("CONTAINER_NUM"), Description("挂车固定箱号")]
 		public string CONTAINER_NUM { get; set; }
 		/// <summary>
 		/// 封条号
 		/// </summary>
+		[DataMember]
 		[Column("SEAL_NUMBER"), Description("封条号")]
 		public string SEAL_NUMBER { get; set; }
 		/// <summary>
 		/// 箱号2
 		/// </summary>
+		[DataMember]
 		[Column("CONTAINER_NUM2"), Description("箱号2")]
 		public string CONTAINER_NUM2 { get; set; }
 		/// <summary>
 		/// 封条号2
 		/// </summary>
+		[DataMember]
 		[Column("SEAL_NUMBER2"), Description("封条号2")]
 		public string SEAL_NUMBER2 { get; set; }
 		#endregion

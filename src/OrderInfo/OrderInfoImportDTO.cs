@@ -11,9 +11,8 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
 {
     /// <summary>
     /// Serialized with DataContractSerializer, so only members marked [DataMember] are written and
-    /// read. RELEASE_FROM_TYPE_PSC and every ORDER_INFO_CUSTOM_* property lack that attribute, so a
-    /// serialized copy of this row drops them. Adding [DataMember] is the only way to carry them
-    /// across.
+    /// read. Every ORDER_INFO_CUSTOM_* property lacks that attribute, so a serialized copy of this
+    /// row drops them. Adding [DataMember] is the only way to carry them across.
     /// </summary>
     [DataContract]
     public class OrderInfoImportDTO
@@ -273,6 +272,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
         [DataMember]
         public string DEST_EMAIL { get; set; }
         //订单附件需求2019-6-3  新增5个字段
+        [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.下拉框)]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "OrderFromType")]
         public string RELEASE_FROM_TYPE_PSC { get; set; }

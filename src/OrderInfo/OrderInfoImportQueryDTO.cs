@@ -532,6 +532,7 @@ namespace FENLARIA.TMS7.DTO.OrderInfo
         /// <summary>
         /// 订单来源
         /// </summary>
+        [DataMember]
         [ConvertValue(typeof(ITMSPrivateSysCodeConvert), "OrderFromType"),DTOEdit("", CType = DTOEditAttribute.ControlType.CheckBoxList)]
         public string RELEASE_FROM_TYPE_PSC { get; set; }
 

@@ -371,6 +371,7 @@ public class PlanEquipmentQueryDTO: UdfDTO
     /// <summary>
     /// 创建时间
     /// </summary>
+    [DataMember]
     [DTOQuery(IsHidden = true)]
     public DateTime CREATED_DATE { get; set; }
 

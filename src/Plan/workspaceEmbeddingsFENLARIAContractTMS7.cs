@@ -173,9 +173,9 @@ namespace FENLARIA.TMS7.DTO.Plan
         public int? STATUS { get; set; }
 
         /// <summary>
-        /// This property has no [DataMember], so DataContractSerializer leaves it out even though
-        /// the edit form lists it. Add the attribute if the value must travel with the contract.
+        /// Customer, shown read-only on the edit form and carried with the contract.
         /// </summary>
+        [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.readonly_db)]
         public string CUSTOMER_ID { get; set; }
 
@@ -546,9 +546,9 @@ namespace FENLARIA.TMS7.DTO.Plan
         public string ACTUAL_EQUIPMENT_TYPE_ID { get; set; }
 
         /// <summary>
-        /// With no [DataMember], DataContractSerializer always skips this on a [DataContract] type.
-        /// It also carries no query or edit attribute.
+        /// Carried with the contract; it has no query or edit attribute.
         /// </summary>
+        [DataMember]
         public string DOMAIN_NAME { get; set; }
     }
 

@@ -441,9 +441,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
         }
 
         /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out. It is a
-        /// read-only display field on the form.
+        /// A read-only display field on the form.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, ReadOnly = true, Alias = "始发港名称")]
         public string SRC_LOCATION_NAME
         {
@@ -472,10 +472,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
             set;
         }
         /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out even
-        /// though its hidden partner DEST_LOCATION_GID is sent. Only the form attribute and any
-        /// other serializer see it.
+        /// Sent with the contract, as is its hidden partner DEST_LOCATION_GID.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.AutoComplate,
             AutoComplateAdvancedSearchAction = "GetBookSpaceLocationListByPage",
             AutoComplateAdvancedSearchType = typeof(LocationQueryDTO),
@@ -489,9 +488,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
             set;
         }
 
-        /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out.
-        /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, ReadOnly = true, Alias = "目的港名称", IsNewLine = true)]
         public string DEST_LOCATION_NAME
         {
@@ -518,9 +515,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
         }
         /// <summary>
         /// The Alias "IN_WAREHOUSE_ID" differs from the property name, so anything keyed on the
-        /// alias breaks if the alias changes. This property has no [DataMember], so data contract
-        /// serialization leaves it out, and input is capped at 60 characters.
+        /// alias breaks if the alias changes. Input is capped at 60 characters.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, MaxLength=60, Alias="IN_WAREHOUSE_ID")]
         public string WAREHOUSE_ID
         {
@@ -541,9 +538,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
 
         /// <summary>
         /// AutoComplateSndID names WARE_LOCATION_GID by string, so renaming that hidden property
-        /// silently breaks the link. This property has no [DataMember], so data contract
-        /// serialization leaves it out.
+        /// silently breaks the link.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.AutoComplate,
              AutoComplateAdvancedSearchAction = "GetSearchLocationList",
              AutoComplateAdvancedSearchType = typeof(LocationQueryDTO),
@@ -556,9 +553,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
             get;
             set;
         }
-        /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out.
-        /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, MaxLength = 60)]
         public string WARE_LOCATION_NAME
         {
@@ -622,9 +617,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
             set;
         }
         /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out. Input
-        /// is capped at 800 characters.
+        /// Input is capped at 800 characters.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.MultiLineControl, MaxLength = 800)]
         public string WAREHOUSE_ADDRESS
         {
@@ -633,15 +628,16 @@ namespace FENLARIA.TMS7.DTO.Shipment
         }
 
         /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out. Input
-        /// is capped at 20 characters, as is the phone field below it.
+        /// Input is capped at 20 characters, as is the phone field below it.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, MaxLength = 20, IsNewLine=true)]
         public string WAREHOUSE_CONTENT_NAME
         {
             get;
             set;
         }
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.TextControl, MaxLength = 20)]
         public string WAREHOUSE_CONTENT_PHONE
         {
@@ -650,9 +646,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
         }
 
         /// <summary>
-        /// This property has no [DataMember], so data contract serialization leaves it out. Input
-        /// is capped at 200 characters.
+        /// Input is capped at 200 characters.
         /// </summary>
+        [DataMember]
         [DTOEdit("订舱信息", CType = DTOEditAttribute.ControlType.MultiLineControl, MaxLength = 200)]
         public string BS_REMARK
         {

@@ -242,10 +242,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         [DataMember]
         public Nullable<System.DateTime> LAST_POSITION_DATE { get; set; }
 
-        /// <summary>
-        /// This has no DataMember, so it is left out of data-contract serialization, unlike the
-        /// other members of this class and CREATED_DATE in the query DTO.
-        /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public DateTime CREATED_DATE { get; set; }
 

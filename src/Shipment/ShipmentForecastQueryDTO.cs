@@ -109,6 +109,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 发货地点-GUID
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string SRC_LOCATION_GID { get; set; }
 
@@ -217,6 +218,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 收货地点-GID
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string DEST_LOCATION_GID { get; set; }
 
@@ -241,6 +243,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 收货地点 ZONE1-Gid
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden =true)]
         public string DEST_ZONE1_GID { get; set; }
 
@@ -253,6 +256,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 收货地点  ZONE2-Gid
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string DEST_ZONE2_GID { get; set; }
 
@@ -359,7 +363,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// 更新日期
         /// </summary>
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 运输停靠点/节点序号

@@ -10,9 +10,7 @@ using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.Shipment
 {
     /// <summary>
-    /// Only properties marked DataMember are serialized under this DataContract. The length, width,
-    /// height and net-weight columns, the arrival and pickup figures and GPS_GID carry no
-    /// DataMember, so they do not travel with the contract.
+    /// Only properties marked DataMember are serialized under this DataContract.
     /// </summary>
     [DataContract]
     public class ShipmentLineItemExportDTO : UdfDTO
@@ -112,33 +110,40 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public DateTime TS { get; set; }
 
         /// <summary>
-        /// The dimension columns set only grid widths, 90 for a value and 50 for its unit. With no
-        /// DataMember they are grid-only and not part of the serialized contract.
+        /// The dimension columns set only grid widths, 90 for a value and 50 for its unit.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal OL_LENGTH { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 50),ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_LENGTH_UOM { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal OL_WIDTH { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 50),ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_WIDTH_UOM { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal OL_HEIGHT { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 50),ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_HEIGHT_UOM { get; set; }
 
         /// <summary>
-        /// NET_WEIGHT and its unit are hidden and not serialized, unlike the other weight columns.
+        /// NET_WEIGHT and its unit are hidden in the grid, unlike the other weight columns.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width =90,IsHidden =true)]
         public decimal NET_WEIGHT { get; set; }
 
+        [DataMember]
         [DTOQuery(Width = 50,IsHidden =true),ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
         public string NET_WEIGHT_UOM { get; set; }
 
@@ -240,26 +245,32 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string SLI_UDF30 { get; set; }
         /// <summary>
         /// These values are nullable, so "not yet recorded" (null) stays distinct from a recorded
-        /// 0. They are hidden and not serialized.
+        /// 0. They are hidden in the grid.
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden =true)]
         public decimal? PICKUP_NET_WEIGHT { get; set; }
 
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal? ARRIVAL_PACKAGE_COUNT { get; set; }
 
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal? ARRIVAL_NET_WEIGHT { get; set; }
 
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal? ARRIVAL_OLI_WEIGHT { get; set; }
 
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal? ARRIVAL_VOLUME { get; set; }
         /// <summary>
-        /// GPS_GID has no attributes, so it is neither serialized nor hidden from the grid by this
-        /// class. The exported key for the device is GPS_ID.
+        /// GPS_GID has no DTOQuery attribute, so it is not hidden from the grid by this class. The
+        /// exported key for the device is GPS_ID.
         /// </summary>
+        [DataMember]
         public string GPS_GID { get; set; }
 
         /// <summary>

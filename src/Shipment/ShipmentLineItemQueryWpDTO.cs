@@ -9,8 +9,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
 {
     /// <summary>
     /// Row of shipment line item data sent over DataContract serialization; only members marked
-    /// DataMember travel, so ORDER_ID and the OL_ dimension and NET_WEIGHT fields are left out of
-    /// the serialized payload and arrive as null or zero on the far side.
+    /// DataMember travel.
     /// </summary>
     [DataContract]
     public class ShipmentLineItemQueryWpDTO: UdfDTO
@@ -53,6 +52,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 订单ID
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string ORDER_ID { get; set; }
 
@@ -163,11 +163,13 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// <summary>
         /// 长
         /// </summary>
+        [DataMember]
         [DTOQuery(Width=90)]
         public decimal OL_LENGTH { get; set; }
         /// <summary>
         /// 长
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 50)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_LENGTH_UOM { get; set; }
@@ -176,19 +178,18 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// numeric column next to a 50-wide unit column that is converted through the LengthUnit
         /// code set.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal OL_WIDTH { get; set; }
         /// <summary>
         /// The stored value stays a unit code; the LengthUnit conversion changes only what is
         /// displayed, so any comparison or arithmetic should use the raw code.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 50)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_WIDTH_UOM { get; set; }
-        /// <summary>
-        /// Dimensions carry no DataMember, so a DataContract client never sees them even though the
-        /// grid shows them.
-        /// </summary>
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal OL_HEIGHT { get; set; }
         /// <summary>
@@ -196,18 +197,21 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// width and height may each be in a different unit and must not be multiplied together
         /// without converting first.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 50)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "LengthUnit")]
         public string OL_HEIGHT_UOM { get; set; }
         /// <summary>
         /// 净重
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 90)]
         public decimal NET_WEIGHT { get; set; }
         /// <summary>
         /// Net weight unit uses the same WeightUnit code set as WEIGHT_UOM, so both weights can be
         /// compared once they are brought to one unit.
         /// </summary>
+        [DataMember]
         [DTOQuery(Width = 50)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
         public string NET_WEIGHT_UOM { get; set; }

@@ -3,8 +3,7 @@ using System.Runtime.Serialization;
 namespace FENLARIA.TMS7.DTO.SumDTO
 {
     /// <summary>
-    /// Acceptance rate per customer; ShipSum and NoAcceptNum lack DataMember and are not
-    /// serialized.
+    /// Acceptance rate per customer, with the shipped and not-rejected counts behind it.
     /// </summary>
     [DataContract]
     public class ShipperCompleteRateDto : ReportDataBase
@@ -18,11 +17,13 @@ namespace FENLARIA.TMS7.DTO.SumDTO
         /// <summary>
         /// 发件数
         /// </summary>
+        [DataMember]
         public int ShipSum { set; get; }
 
         /// <summary>
         /// 未拒收数
         /// </summary>
+        [DataMember]
         public int NoAcceptNum { set; get; }
     }
 }

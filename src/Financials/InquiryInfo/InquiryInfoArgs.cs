@@ -199,10 +199,10 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
         public List<InquiryEquipmentTypeDTO> listInquiryEquipment { get; set; }
 
         /// <summary>
-        /// Has no DataMember, so DataContractSerializer neither writes nor reads it. That
-        /// serializer also skips property initializers, so the true default holds only for
-        /// instances created with new, not for deserialized ones.
+        /// DataContractSerializer skips property initializers, so the true default holds only for
+        /// instances created with new, not for ones it deserializes without a value.
         /// </summary>
+        [DataMember]
         public bool IsCalculate { get; set; } = true;  //是否自动计算
     }
 

@@ -76,12 +76,14 @@ namespace FENLARIA.TMS7.DTO.Financials.InquiryInfo
 		/// <summary>
 		/// 税类别
 		/// </summary>
+		[DataMember]
 		[ConvertValue(typeof(ITMSPrivateSysCodeConvert), "TaxCategory")]
 		public string TAX_CATEGORY { get; set; }
 
 		/// <summary>
 		/// 税率
 		/// </summary>
+		[DataMember]
 		public decimal TAX_RATE { get; set; }
 
         /// <summary>

@@ -150,6 +150,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         //============================================================
         // 备注：以下为运费询价所需要添加的字段与[B2B供应商协同管理系统]中的字段保持一致，请勿手动修改
         //============================================================
+        [DataMember]
         public string PROHIBIT_SP_UPDATE { get; set; }
 
         /// <summary>

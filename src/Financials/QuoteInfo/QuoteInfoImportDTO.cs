@@ -9,8 +9,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
 {
     /// <summary>
     /// Import row for one quotation. Only members marked DataMember are carried by the data
-    /// contract, so SRC_LOCATION_GID, DEST_LOCATION_GID, DEST_COUNTRY_CODE_ID, OVERDUE_DATE and
-    /// QUOTE_STATUS stay out of the serialized form even though they are public.
+    /// contract, so every data member here carries it, the hidden location keys included.
     /// </summary>
     [DataContract]
     public class QuoteInfoImportDTO : UdfDTO
@@ -34,6 +33,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         /// <summary>
         ///     报价单报价状态
         /// </summary>
+        [DataMember]
         [DTOQuery(Alias = "STATUS")]
         [ConvertValue(typeof(ITmsStatusValueConvert), "INQUIRY_OFFER")]
         public int QUOTE_STATUS { get; set; }
@@ -54,6 +54,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         /// <summary>
         ///     过期时间
         /// </summary>
+        [DataMember]
         public DateTime OVERDUE_DATE { set; get; }
 
         /// <summary>
@@ -104,6 +105,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         ///<summary>
         ///始发地(内部)
         ///</summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string SRC_LOCATION_GID { get; set; }
 
@@ -154,6 +156,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         ///<summary>
         ///目的地(内部)
         ///</summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string DEST_LOCATION_GID { get; set; }
 
@@ -234,6 +237,7 @@ namespace FENLARIA.TMS7.DTO.Financials.QuoteInfo
         /// <summary>
         /// 目的地公司
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string DEST_COUNTRY_CODE_ID { get; set; }
 

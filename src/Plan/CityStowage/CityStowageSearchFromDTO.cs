@@ -18,9 +18,9 @@ namespace FENLARIA.TMS7.DTO.Plan.CityStowage
     {
         #region 发货地址
         /// <summary>
-        /// This property has no [DataMember], so DataContractSerializer leaves it out; [Required]
-        /// still applies under DataAnnotations validation.
+        /// Sent as a [DataMember]; [Required] also applies under DataAnnotations validation.
         /// </summary>
+        [DataMember]
         [Required]
         [DTOEdit("过滤条件", CType = DTOEditAttribute.ControlType.List)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "GeoHierarchyPSC")]
@@ -129,9 +129,9 @@ namespace FENLARIA.TMS7.DTO.Plan.CityStowage
         #region 目的地址
 
         /// <summary>
-        /// Mirrors SRC_GEO_HIERARCHY_PSC: it has no [DataMember], so it is left out of
-        /// DataContractSerializer output while still [Required] for validation.
+        /// Mirrors SRC_GEO_HIERARCHY_PSC: sent as a [DataMember] and [Required] for validation.
         /// </summary>
+        [DataMember]
         [Required]
         [DTOEdit("过滤条件", CType = DTOEditAttribute.ControlType.List)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "GeoHierarchyPSC")]
