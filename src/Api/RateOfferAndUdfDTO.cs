@@ -130,11 +130,11 @@ public class RateOfferAndUdfDTO
     [DataMember]
     public string UPDATED_BY { get; set; }
     /// <summary>
-    /// Audit dates are non-nullable like the validity dates, so absent values also arrive as
-    /// DateTime.MinValue.
+    /// CREATED_DATE is non-nullable like the validity dates, so an absent value also arrives as
+    /// DateTime.MinValue; UPDATED_DATE is nullable, and null marks a record never updated.
     /// </summary>
     [DataMember]
     public DateTime CREATED_DATE { get; set; }
     [DataMember]
-    public DateTime UPDATED_DATE { get; set; }
+    public DateTime? UPDATED_DATE { get; set; }
 }

@@ -128,7 +128,7 @@ namespace FENLARIA.TMS7.DTO.Api
         /// <summary> 
         /// 更新日期 
         /// </summary>        
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary> 
         /// 所属域 
@@ -164,7 +164,7 @@ namespace FENLARIA.TMS7.DTO.Api
         public string INVOICE_UDF19 { get; set; }
         public string INVOICE_UDF20 { get; set; }
         /// <summary>
-        /// The two date custom fields are nullable, unlike CREATED_DATE and UPDATED_DATE, so an
+        /// The two date custom fields are nullable, like UPDATED_DATE and unlike CREATED_DATE, so an
         /// unset date arrives as null rather than as DateTime.MinValue. Code copying them into the
         /// non-nullable date fields has to decide what null becomes.
         /// </summary>

@@ -252,7 +252,7 @@ namespace FENLARIA.TMS7.DTO.Event
         public string UPDATED_BY { get; set; }
 
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
         #endregion
         #region
         /// <summary>

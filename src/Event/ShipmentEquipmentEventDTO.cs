@@ -289,8 +289,8 @@ namespace FENLARIA.TMS7.DTO.Event
         public DateTime? SP_UDF_D2 { get; set; }
         /// <summary>
         /// The audit fields are hidden inputs, so their values post back from the page.
-        /// CREATED_DATE and UPDATED_DATE are non-nullable and default to DateTime.MinValue if not
-        /// filled.
+        /// CREATED_DATE is non-nullable and defaults to DateTime.MinValue if not filled;
+        /// UPDATED_DATE is nullable, and null marks a record never updated.
         /// </summary>
         [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HiddenInput)]
@@ -303,7 +303,7 @@ namespace FENLARIA.TMS7.DTO.Event
         public string UPDATED_BY { get; set; }
         [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HiddenInput)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
         /// <summary>
         /// DOMAIN_NAME is hidden on screen but carries [DTORule], so the framework applies its rule
         /// handling to it even though the user cannot edit it.

@@ -902,7 +902,7 @@ namespace FENLARIA.TMS7.DTO.Event
         /// </summary>
         [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// This is hidden and marked with DTORule, like the equipment and salesman fields below. It
@@ -1099,7 +1099,7 @@ namespace FENLARIA.TMS7.DTO.Event
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
         public string DELETE_BY { get; set; }
         /// <summary>
-        /// This is nullable, unlike CREATED_DATE and UPDATED_DATE, so a shipment that was never
+        /// This is nullable, like UPDATED_DATE and unlike CREATED_DATE, so a shipment that was never
         /// deleted carries null here.
         /// </summary>
         [DataMember]

@@ -315,7 +315,7 @@ namespace FENLARIA.TMS7.DTO.Event
         public string UPDATED_BY { get; set; }
 
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         [DataMember]
         public DateTime PICKUP_DATE { get; set; }

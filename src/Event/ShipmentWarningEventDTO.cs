@@ -48,7 +48,7 @@ namespace FENLARIA.TMS7.DTO.Event
         public DateTime END_TIME { get; set; }
         /// <summary>
         /// This and the other non-nullable DateTime fields (LATEST_END_TIME, APPROVE_DATE,
-        /// TENDERING_DATE, and the audit dates) read as DateTime.MinValue when they are missing,
+        /// TENDERING_DATE, and CREATED_DATE) read as DateTime.MinValue when they are missing,
         /// not null.
         /// </summary>
         [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
@@ -400,7 +400,7 @@ namespace FENLARIA.TMS7.DTO.Event
         /// </summary>
         [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
         /// <summary>
         /// 服务区
         /// </summary>

@@ -77,7 +77,7 @@ namespace FENLARIA.TMS7.DTO.Financials
 		/// </summary>
 		[DataMember]
         [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
 		/// <summary>
 		/// 所属域名

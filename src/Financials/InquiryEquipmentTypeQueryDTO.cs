@@ -57,7 +57,7 @@ namespace FENLARIA.TMS7.DTO.Financials
 		/// <summary>
 		/// 更新时间
 		/// </summary>
-		public DateTime UPDATED_DATE { get; set; }
+		public DateTime? UPDATED_DATE { get; set; }
 
 		/// <summary>
 		/// 所属域名

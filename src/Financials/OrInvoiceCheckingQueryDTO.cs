@@ -461,7 +461,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// 最近更新时间 TEL_WHEN
         /// </summary>
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         #endregion
 

@@ -454,7 +454,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// </summary>
         [DataMember]
         [DTOQuery(SortID = 117)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 最晚提货时间

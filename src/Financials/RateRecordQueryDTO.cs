@@ -372,7 +372,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// 变更时间
         /// </summary>
         [DataMember, DTOQuery(SortID = 510)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 域

@@ -258,7 +258,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         
         public string UPDATED_BY { get; set; }
 
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         public DateTime PICKUP_DATE { get; set; }
 

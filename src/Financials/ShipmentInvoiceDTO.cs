@@ -135,7 +135,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// <summary>
         /// UPDATED_DATE
         /// </summary>
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// DOMAIN_NAME

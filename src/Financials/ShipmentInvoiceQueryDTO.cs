@@ -433,7 +433,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// 更新时间   
         /// </summary>
         [DTOQuery(SortID = 119)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 最后一次确认时间

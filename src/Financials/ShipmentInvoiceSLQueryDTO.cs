@@ -282,7 +282,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         #region 更新时间
 
 
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         #endregion
         #endregion

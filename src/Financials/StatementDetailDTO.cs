@@ -61,15 +61,15 @@ namespace FENLARIA.TMS7.DTO.Financials
 		[DataMember]
 		public string CREATED_BY { get; set; }
 		/// <summary>
-		/// The same default applies here and on UPDATED_DATE: a missing date arrives as
-		/// DateTime.MinValue.
+		/// The same default applies here: a missing date arrives as DateTime.MinValue. UPDATED_DATE
+		/// is nullable, and null marks a record never updated.
 		/// </summary>
 		[DataMember]
 		public DateTime CREATED_DATE { get; set; }
 		[DataMember]
 		public string UPDATED_BY { get; set; }
 		[DataMember]
-		public DateTime UPDATED_DATE { get; set; }
+		public DateTime? UPDATED_DATE { get; set; }
 
         [DataMember]
         public string DOMAIN_NAME { get; set; }

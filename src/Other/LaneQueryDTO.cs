@@ -339,7 +339,7 @@ namespace FENLARIA.TMS7.DTO.Other
         /// 更新时间
         /// </summary>
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 所属企业

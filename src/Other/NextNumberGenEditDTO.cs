@@ -38,7 +38,7 @@ namespace FENLARIA.TMS7.DTO.Other
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.ReadOnly)]
         public decimal NEXT_NUMBER { get; set; }
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.ReadOnly)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
         [DTOEdit("配置信息",ValidateSpecialCharacter =true)]
         public string ALPHA_PREFIX { get; set; }
         /// <summary>

@@ -164,11 +164,11 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string UPDATED_BY { get; set; }
 
         /// <summary>
-        /// Non-nullable, unlike CREATED_DATE below.
+        /// Nullable, like CREATED_DATE below; null marks a line never updated.
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         [DataMember]
         [DTOQuery(IsHidden = true)]

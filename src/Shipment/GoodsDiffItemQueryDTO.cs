@@ -151,7 +151,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// 修改时间
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
     }
 }

@@ -163,7 +163,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// 修改时间
         /// </summary>
         [System.Runtime.Serialization.DataMember()]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 包装数量差异件数

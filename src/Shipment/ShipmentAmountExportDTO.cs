@@ -9,8 +9,8 @@ namespace FENLARIA.TMS7.DTO.Shipment
 {
     /// <summary>
     /// Flat charge row for export, with every field marked for serialization and codes converted to
-    /// display text through the lookups. Unlike the edit form, UPDATED_DATE is not nullable here,
-    /// so a line never updated exports as DateTime.MinValue; TAX_CHARGE and NET_CHARGE stay
+    /// display text through the lookups. As on the edit form, UPDATED_DATE is nullable here,
+    /// so a line never updated exports empty; TAX_CHARGE and NET_CHARGE stay
     /// nullable and export empty when unset. SHIPMENT_GID is hidden from the query grid while
     /// SHIPMENT_ID is shown. The charge type is converted through ITMSPrivateSysCodeConvert here
     /// but IChargeTypeConvert on the edit form, so the two can show different text for the same
@@ -100,7 +100,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// </summary>
         /// 
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
     }
 }

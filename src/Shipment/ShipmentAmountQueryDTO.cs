@@ -134,9 +134,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string UPDATED_BY { get; set;}
 
         /// <summary>
-        /// Non-nullable, so a line with no update time serializes as DateTime.MinValue.
+        /// Nullable, so a line with no update time serializes as null.
         /// </summary>
         [System.Runtime.Serialization.DataMember]
-        public DateTime UPDATED_DATE { get; set;}
+        public DateTime? UPDATED_DATE { get; set;}
     }
 }

@@ -969,12 +969,12 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string UPDATED_BY { get; set; }
 
         /// <summary>
-        /// This is the last update time. It is non-nullable, so an unset value is
-        /// DateTime.MinValue, the same as CREATED_DATE.
+        /// This is the last update time. It is nullable, unlike CREATED_DATE, so a record never
+        /// updated carries null here.
         /// </summary>
         [DataMember]
         [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 租户
@@ -1168,7 +1168,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string DELETE_BY { get; set; }
 
         /// <summary>
-        /// This is the deletion time. It is nullable, unlike CREATED_DATE and UPDATED_DATE, so
+        /// This is the deletion time. It is nullable, like UPDATED_DATE and unlike CREATED_DATE, so
         /// callers must handle null.
         /// </summary>
         [DataMember]

@@ -1084,7 +1084,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// </summary> 
         [DataMember]
         [DTOEdit("", CType = DTOEdit.ControlType.Readonly)]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         #region 父子关系
         /// <summary>

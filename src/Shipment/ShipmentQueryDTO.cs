@@ -522,7 +522,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         ///</summary>
         /// <returns></returns>
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary> 
         /// 时间戳

@@ -466,18 +466,18 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public DateTime CREATED_DATE { get; set; }
 
         /// <summary>
-        /// UPDATED_DATE below is non-nullable, so a row without an update time shows
-        /// DateTime.MinValue instead of null.
+        /// UPDATED_DATE below is nullable, so a row without an update time shows null instead
+        /// of DateTime.MinValue.
         /// </summary>
         [DataMember]
         public string UPDATED_BY { get; set; }
 
         /// <summary>
-        /// Non-nullable like CREATED_DATE; a missing value becomes DateTime.MinValue, which sorts
-        /// before all real dates.
+        /// Nullable, unlike CREATED_DATE; a missing value stays null instead of becoming
+        /// DateTime.MinValue.
         /// </summary>
         [DataMember]
-        public DateTime UPDATED_DATE { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 运单GID

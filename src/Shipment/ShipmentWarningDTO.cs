@@ -475,11 +475,11 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string UPDATED_BY { set; get; }
 
         /// <summary>
-        /// Non-nullable like CREATED_DATE.
+        /// Nullable, unlike CREATED_DATE; null marks a record never updated.
         /// </summary>
         [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
-        public DateTime UPDATED_DATE { set; get; }
+        public DateTime? UPDATED_DATE { set; get; }
 
 
         /// <summary>

@@ -488,7 +488,7 @@ namespace FENLARIA.TMS7.DTO.Shipment
         /// 更新日期
         /// </summary>
         [DataMember]
-        public DateTime UPDATED_DATE { set; get; }
+        public DateTime? UPDATED_DATE { set; get; }
 
         /// <summary>
         /// 运单锁
