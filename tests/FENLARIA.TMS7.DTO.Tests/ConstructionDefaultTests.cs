@@ -15,10 +15,10 @@ using Xunit;
 
 namespace FENLARIA.TMS7.DTO.Tests;
 
-/// <summary>What a new object starts with (jobs.md J20–J22, J24, J25).</summary>
+/// <summary>What a new object starts with.</summary>
 public class ConstructionDefaultTests
 {
-    // J24 (with slip S4 mended): every child list of a new shipment aggregate exists and is empty.
+    // Every child list of a new shipment aggregate exists and is empty.
     [Fact]
     public void ShipmentModel_CreatesEveryChildListEmpty()
     {
@@ -32,14 +32,14 @@ public class ConstructionDefaultTests
         model.ShipmentLineModel.Add(new ShipmentLineModel());
     }
 
-    // J24 (slip S1 mended): a new schedule row can take lines without a null check.
+    // A new schedule row can take lines without a null check.
     [Fact]
     public void ScheduledBusRuleQuery_CreatesLineList()
     {
         Assert.Empty(new ScheduledBusRuleQueryDTO().LineList);
     }
 
-    // J21: invoice-line saves recalculate tax, log, share cost and commit unless told otherwise.
+    // Invoice-line saves recalculate tax, log, share cost and commit unless told otherwise.
     [Fact]
     public void SaveShipmentInvoiceLineParam_DefaultsEveryFlagOn()
     {
@@ -50,7 +50,7 @@ public class ConstructionDefaultTests
         Assert.True(p.IsCommit);
     }
 
-    // J21: arrival by trace uses the tracking status codes picked-up 10, arrived 40, signed 90.
+    // Arrival by trace uses the tracking status codes picked-up 10, arrived 40, signed 90.
     [Fact]
     public void ArrivalStopByTraceParam_DefaultsTrackingCodes()
     {
@@ -59,7 +59,7 @@ public class ConstructionDefaultTests
         Assert.True(p.isLimitLeastLeaveDdate);
     }
 
-    // J21: list updates carry instruction "10" for every part and commit.
+    // List updates carry instruction "10" for every part and commit.
     [Fact]
     public void ListUpdateOption_DefaultsEveryInstructionToTen()
     {
@@ -71,7 +71,7 @@ public class ConstructionDefaultTests
         Assert.False(o.IsTriggerUpdateShipmentGrossInfoEvent);
     }
 
-    // J22: import rows get their own 32-hex-digit key.
+    // Import rows get their own 32-hex-digit key.
     [Fact]
     public void ImportRow_GetsFreshGuid()
     {
@@ -81,7 +81,7 @@ public class ConstructionDefaultTests
         Assert.NotEqual(a.GUID, b.GUID);
     }
 
-    // J22: a new shipment/order line is stamped with a fresh key and the local time of creation.
+    // A new shipment/order line is stamped with a fresh key and the local time of creation.
     [Fact]
     public void ShipmentAndOrderLine_GetsGuidAndCreationTime()
     {
@@ -94,14 +94,14 @@ public class ConstructionDefaultTests
         Assert.Equal(DateTimeKind.Local, line.TS.Kind);
     }
 
-    // J25: a report rate row reads as 100 % until computed.
+    // A report rate row reads as 100 % until computed.
     [Fact]
     public void ReportRateRow_StartsAtHundred()
     {
         Assert.Equal(100, new ArrivalInTimeRateDto().Rate);
     }
 
-    // J20: each charge-calculation argument lands in its own property; the last three default to 0.
+    // Each charge-calculation argument lands in its own property; the last three default to 0.
     [Fact]
     public void ShippingChargeCalcParam_StoresArgumentsByPosition()
     {
@@ -115,7 +115,7 @@ public class ConstructionDefaultTests
         Assert.Equal((0m, 0m, 0m), (q.importKilometers, q.breakdown, q.invoiceBreakdown));
     }
 
-    // J20: the serial-number values go to record type, source, domain, customer in that order.
+    // The serial-number values go to record type, source, domain, customer in that order.
     [Fact]
     public void SerialNumberPropertyValue_StoresArgumentsByPosition()
     {
@@ -123,7 +123,7 @@ public class ConstructionDefaultTests
         Assert.Equal(("SO", "API", "D1", "C1"), (v.RecordType, v.RecordSource, v.Domain, v.CustomerId));
     }
 
-    // J20: the list constructor of the delete request keeps the caller's list and every argument.
+    // The list constructor of the delete request keeps the caller's list and every argument.
     [Fact]
     public void DeleteShipmentParameter_ListConstructorStoresArguments()
     {
@@ -137,7 +137,7 @@ public class ConstructionDefaultTests
         Assert.Equal((true, "", ""), (d.isCommit, d.dllDelete, d.txtDelete));
     }
 
-    // J20: an assignment mode is built with its mode; a result starts with an empty list.
+    // An assignment mode is built with its mode; a result starts with an empty list.
     [Fact]
     public void AssignMode_KeepsModeAndResultStartsEmpty()
     {

@@ -12,10 +12,10 @@ using Xunit;
 
 namespace FENLARIA.TMS7.DTO.Tests;
 
-/// <summary>Figures the DTOs work out when read (jobs.md J15–J19, J27).</summary>
+/// <summary>Figures the DTOs work out when read.</summary>
 public class DerivedFigureTests
 {
-    // J15: net charge is the total less its tax.
+    // Net charge is the total less its tax.
     [Fact]
     public void StatementNetCharge_IsTotalLessTax()
     {
@@ -23,7 +23,7 @@ public class DerivedFigureTests
         Assert.Equal(100.00m, s.TOTAL_NET_CHARGE);
     }
 
-    // J15: line amount = price × count, rounded to cents away from zero (banker's rounding would give 1.00).
+    // Line amount = price × count, rounded to cents away from zero (banker's rounding would give 1.00).
     [Theory]
     [InlineData("1.005", "1", "1.01")]
     [InlineData("0.335", "3", "1.01")]
@@ -35,7 +35,7 @@ public class DerivedFigureTests
         Assert.Equal(D(amount), line.AMOUNT);
     }
 
-    // J15: pages of 1000, a partial last page counts as a page.
+    // Pages of 1000, a partial last page counts as a page.
     [Theory]
     [InlineData(2500, 3)]
     [InlineData(2000, 2)]
@@ -47,7 +47,7 @@ public class DerivedFigureTests
         Assert.Equal(pages, new DriverPositionParam { TotalCount = total }.PageCount);
     }
 
-    // J16: ValueAs<T> unboxes the stored value, default(T) for null, and does not convert.
+    // ValueAs<T> unboxes the stored value, default(T) for null, and does not convert.
     [Fact]
     public void TooltipValueAs_UnboxesOrGivesDefault()
     {
@@ -58,7 +58,7 @@ public class DerivedFigureTests
         Assert.Throws<InvalidCastException>(() => new ToolTipCellDTO { Value = 5 }.ValueAs<long>());
     }
 
-    // J16: column counts over the tables; 1 when there are none.
+    // Column counts over the tables; 1 when there are none.
     [Fact]
     public void TooltipColumnCounts_SpanTablesAndAreOneWithoutTables()
     {
@@ -79,7 +79,7 @@ public class DerivedFigureTests
         Assert.Equal((1, 1), (data.MaxColumnCount, data.MinColumnCount));
     }
 
-    // J17: a sign is an exception when any of rejected, damaged, lost is non-zero.
+    // A sign is an exception when any of rejected, damaged, lost is non-zero.
     [Theory]
     [InlineData(0, 0, 0, false)]
     [InlineData(1, 0, 0, true)]
@@ -91,7 +91,7 @@ public class DerivedFigureTests
         Assert.Equal(expected, sign.IsExceptionPodLine);
     }
 
-    // J17: the timeline keeps the exception signs in order, as a new list, and is null-safe.
+    // The timeline keeps the exception signs in order, as a new list, and is null-safe.
     [Fact]
     public void TimelineExceptionSigns_FilterInOrderAndTolerateNullList()
     {
@@ -116,7 +116,7 @@ public class DerivedFigureTests
         Assert.False(line.HasExceptionPodLine);
     }
 
-    // J17: a package line shows its remark, an item line its item id.
+    // A package line shows its remark, an item line its item id.
     [Theory]
     [InlineData(true, "Box")]
     [InlineData(false, "SKU1")]
@@ -126,7 +126,7 @@ public class DerivedFigureTests
         Assert.Equal(shown, sign.ShowPackageItemName);
     }
 
-    // J18: the event time is the actual one unless blank, else the estimated one.
+    // The event time is the actual one unless blank, else the estimated one.
     [Theory]
     [InlineData("2024-05-01 10:00", "2024-05-01 12:00", "2024-05-01 10:00")]
     [InlineData("  ", "X", "X")]
@@ -137,7 +137,7 @@ public class DerivedFigureTests
         Assert.Equal(expected, new StatusData { actEventTime = act, estiEventTime = esti }.eventTime);
     }
 
-    // J18: only isEsti == 1 flags the air-tracking status as estimated.
+    // Only isEsti == 1 flags the air-tracking status as estimated.
     [Theory]
     [InlineData(1, "Y")]
     [InlineData(0, "N")]
@@ -147,7 +147,7 @@ public class DerivedFigureTests
         Assert.Equal(est, new ExJobExcuteResultStatusDTO { isEsti = isEsti }.EST);
     }
 
-    // J19: grid row keys built from their parts.
+    // Grid row keys built from their parts.
     [Fact]
     public void GridCompositeKeys_JoinTheirParts()
     {
@@ -156,7 +156,7 @@ public class DerivedFigureTests
         Assert.Equal("O1,R1", new HLCargoRuleQueryDTO { ORG_CODE = "O1", RULE_CODE = "R1" }.ORG_RULE_CODE);
     }
 
-    // J19: each RR_UDFn of the rate-record import row reads and writes RR_MX_UDFn, with no cross-over.
+    // Each RR_UDFn of the rate-record import row reads and writes RR_MX_UDFn, with no cross-over.
     [Fact]
     public void RateRecordImportUdfAliases_ReadAndWriteTheirOwnDetailField()
     {
@@ -173,7 +173,7 @@ public class DerivedFigureTests
         Assert.Equal("x", r.RR_UDF1);
     }
 
-    // J27: the invoice custom-field key is set by a direct cast; null or empty counts as no key.
+    // The invoice custom-field key is set by a direct cast; null or empty counts as no key.
     [Theory]
     [InlineData("G1", false)]
     [InlineData("  ", false)]

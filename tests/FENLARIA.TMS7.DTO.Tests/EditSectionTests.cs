@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FENLARIA.TMS7.DTO.Tests;
 
-/// <summary>The section lists the edit DTOs hand the web UI's UDF editor (jobs.md J23).</summary>
+/// <summary>The section lists the edit DTOs hand the web UI's UDF editor.</summary>
 public class EditSectionTests
 {
     [Fact]

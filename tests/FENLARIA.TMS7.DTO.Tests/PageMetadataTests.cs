@@ -9,7 +9,7 @@ using Xunit;
 namespace FENLARIA.TMS7.DTO.Tests;
 
 /// <summary>
-/// The field attributes the web UI reads back from the DTOs by reflection (jobs.md §8): form group,
+/// The field attributes the web UI reads back from the DTOs by reflection: form group,
 /// control, order, converter.
 /// </summary>
 public class PageMetadataTests
