@@ -334,9 +334,9 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360.Base
         protected void GetStdInSearchCondition(List<ConditionItem> list, string filed, string filedValue)
         {
             // Values are split on commas without trimming, so "A, B" yields "A" and " B".
-            if (filedValue != null && !string.IsNullOrEmpty(filedValue.ToString()))
+            if (!string.IsNullOrEmpty(filedValue))
             {
-                var value=filedValue.Split(',').ToArray();
+                var value=filedValue.Split(',');
                 list.Add(new ConditionItem
                 {
                     Field = filed,
@@ -359,7 +359,7 @@ namespace FENLARIA.TMS7.DTO.AppFenlaria360.Base
             // Matches the given value, null, or empty string, all as
             // alternatives in one OrGroup. No search type dispatches here; subclasses call it
             // directly.
-            if (filedValue != null && !string.IsNullOrEmpty(filedValue.ToString()))
+            if (!string.IsNullOrEmpty(filedValue))
             {
                 list.Add(new ConditionItem
                 {
