@@ -130,12 +130,12 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// </summary>
         public string OR_INVOICE_TYPE
         {
-            get { return "10";
+            get { return OrInvoiceType.Original;
             }
         }
         public string OR_CONSOLIDATION_TYPE
         {
-            get  { return "10";
+            get  { return ConsolidationType.None;
             }
         }
      
@@ -158,39 +158,39 @@ namespace FENLARIA.TMS7.DTO.Financials
         /// </summary>
         public string TOTAL_GROSS_WEIGHT_UOM
         {
-            get {return "1";
+            get {return WeightUnit.KG;
             }
         }
         public string TOTAL_NET_WEIGHT_UOM
         {
-            get { return "1";
+            get { return WeightUnit.KG;
             }
         }
         public string TOTAL_GROSS_VOLUME_UOM
         {
-            get { return "CBM";
+            get { return VolumeUnit.CBM;
             }
         }
 
         public string CHARGEABLE_WEIGHT_UOM
         {
-            get { return "1";
+            get { return WeightUnit.KG;
             }
         }
 
         public string CHARGEABLE_VOLUME_UOM
         {
-            get { return "CBM";
+            get { return VolumeUnit.CBM;
             }
         }
 
         public string TOTAL_VOLUME_WEIGHT_UOM { 
-            get { return "1";
+            get { return WeightUnit.KG;
             }
         }
 
         public string TOTAL_WEIGHT_VOLUME_UOM { 
-            get { return "CBM";
+            get { return VolumeUnit.CBM;
             }
         }
     }

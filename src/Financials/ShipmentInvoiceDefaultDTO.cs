@@ -112,7 +112,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "10";
+            return ShipmentInvoiceType.Original;
         }
     }
 
@@ -120,7 +120,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "10";
+            return ConsolidationType.None;
         }
     }
 
@@ -146,7 +146,7 @@ public class ShipmentInvoiceDefaultDTO
         {
             // Weight units use the code "1" and volume units use "CBM". Keep new unit fields
             // consistent with these pairs.
-            return "1";
+            return WeightUnit.KG;
         }
     }
 
@@ -154,7 +154,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "1";
+            return WeightUnit.KG;
         }
     }
 
@@ -162,7 +162,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "CBM";
+            return VolumeUnit.CBM;
         }
     }
 
@@ -170,7 +170,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "1";
+            return WeightUnit.KG;
         }
     }
 
@@ -178,7 +178,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "CBM";
+            return VolumeUnit.CBM;
         }
     }
 
@@ -186,7 +186,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "1";
+            return WeightUnit.KG;
         }
     }
 
@@ -194,7 +194,7 @@ public class ShipmentInvoiceDefaultDTO
     {
         get
         {
-            return "CBM";
+            return VolumeUnit.CBM;
         }
     }
 }
