@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using SerializableAttribute = System.SerializableAttribute;
-using RunTimeSerializableAttribute = System.Runtime.Serialization.DataContractAttribute;
+using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 using System;
 
@@ -11,7 +11,7 @@ namespace FENLARIA.TMS7.DTO.Model
     /// </summary>
     [Serializable]
     [Obsolete("请使用创建新的DTO不要使用这个,这个是为了兼容以前的WCF增加的,后续可能会删掉")]
-    [RunTimeSerializable(Namespace = "http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models")]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models")]
     public class shipment_amount
     {
         /// <summary>
