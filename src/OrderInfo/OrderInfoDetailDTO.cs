@@ -8,7 +8,7 @@ using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.TMS7;
 using FENLARIA.TMS7.DTO.Pod;
-using ReadingOnlyAttribute = System.ComponentModel.ReadOnlyAttribute;
+using ReadOnlyAttribute = System.ComponentModel.ReadOnlyAttribute;
  
 namespace FENLARIA.TMS7.DTO.OrderInfo
 { 
