@@ -1,6 +1,4 @@
 using System.Globalization;
-using System.Runtime.Serialization;
-using System.Text;
 using FENLARIA.TMS7.DTO.Api;
 using FENLARIA.TMS7.DTO.Api.Shipment;
 using FENLARIA.TMS7.DTO.Api.v2;
@@ -73,15 +71,11 @@ public class DataContractWireTests
     [Fact]
     public void ComputedDataMembers_AreWrittenByDataContractSerializer()
     {
-        string Write(object dto)
-        {
-            using var stream = new MemoryStream();
-            new DataContractSerializer(dto.GetType()).WriteObject(stream, dto);
-            return Encoding.UTF8.GetString(stream.ToArray());
-        }
+        string Written<T>(T dto, string member) =>
+            LegacyModelWireTests.Write(dto).Root.Elements().Single(e => e.Name.LocalName == member).Value;
 
-        Assert.Contains("<ORDER_RELEASE_TYPE_PSC_CODE>R1</ORDER_RELEASE_TYPE_PSC_CODE>", Write(new OrderInfo.OrderInfoQueryDTO { ORDER_RELEASE_TYPE_PSC = "R1" }));
-        Assert.Contains("<STATUS_CODE>30</STATUS_CODE>", Write(new Financials.InquiryInfo.InquiryInfoQueryDTO { STATUS = "30" }));
-        Assert.Contains("<IsExceptionPodLine>true</IsExceptionPodLine>", Write(new OrderInfo.SnapshotSignInfo { DamageNumber = 2 }));
+        Assert.Equal("R1", Written(new OrderInfo.OrderInfoQueryDTO { ORDER_RELEASE_TYPE_PSC = "R1" }, "ORDER_RELEASE_TYPE_PSC_CODE"));
+        Assert.Equal("30", Written(new Financials.InquiryInfo.InquiryInfoQueryDTO { STATUS = "30" }, "STATUS_CODE"));
+        Assert.Equal("true", Written(new OrderInfo.SnapshotSignInfo { DamageNumber = 2 }, "IsExceptionPodLine"));
     }
 }

@@ -13,7 +13,7 @@ public class LegacyModelWireTests
 {
     private const string OldNs = "http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models";
 
-    private static XDocument Write<T>(T value)
+    internal static XDocument Write<T>(T value)
     {
         using var ms = new MemoryStream();
         new DataContractSerializer(typeof(T)).WriteObject(ms, value);
