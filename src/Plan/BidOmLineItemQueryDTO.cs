@@ -42,10 +42,6 @@ namespace FENLARIA.TMS7.DTO.Plan
 		public  decimal  OLI_WEIGHT { get; set; }
 		[ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
 		public  string  OLI_WEIGHT_UOM { get; set; }
-		/// <summary>
-		/// This weight unit conversion sits on a decimal value, not a unit code string.
-		/// </summary>
-		[ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
 		public  decimal  OLI_NET_WEIGHT { get; set; }
 		[ConvertValue(typeof(IPublicSysCodeConvert), "WeightUnit")]
 		public  string  OLI_NET_WEIGHT_UOM { get; set; }

@@ -269,10 +269,9 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string TTID { get; set; }
 
         /// <summary>
-        /// Hidden but still a data member, so it travels with the form data on every round trip.
+        /// A data member but no form field: the stored password is not rendered into the page.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.UC_Hide)]
         public string PASSWORD { get; set; }
 
         [DataMember]

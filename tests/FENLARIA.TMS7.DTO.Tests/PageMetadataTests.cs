@@ -60,6 +60,15 @@ public class PageMetadataTests
         Assert.Equal((typeof(ITmsStatusBarConvert), "WAVE_PLAN"), (status.StatusBarConvertClass, status.StatusBarConvertType));
     }
 
+    [Fact]
+    public void FormFields_ShowWhatTheyHold()
+    {
+        Assert.Null(Attr<DTOEditAttribute>(typeof(Shipment.ShipmentDriverMstEditDTO), nameof(Shipment.ShipmentDriverMstEditDTO.PASSWORD)));
+        Assert.Equal(DTOEditAttribute.ControlType.CheckBox,
+            Attr<DTOEditAttribute>(typeof(Rule.Module.OrderInfoModuleEditDTO), nameof(Rule.Module.OrderInfoModuleEditDTO.IS_URGENCY)).CType);
+        Assert.Null(Attr<ConvertValueAttribute>(typeof(BidOmLineItemQueryDTO), nameof(BidOmLineItemQueryDTO.OLI_NET_WEIGHT)));
+    }
+
     // An auto-complete box writes the chosen row's GID into the hidden field its AutoComplateSndID names.
     [Theory]
     [InlineData(typeof(Shipment.ShipmentWarningDTO), "PLANED_TM_ID")]

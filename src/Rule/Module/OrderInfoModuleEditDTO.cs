@@ -471,7 +471,7 @@ namespace FENLARIA.TMS7.DTO.Rule.Module
               ///空值: null
               /// </summary>
               [DataMember]
-              [DTOEditAttribute("",CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.MoneyUpCase)]
+              [DTOEditAttribute("",CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.CheckBox)]
               public  string IS_URGENCY { get; set; }
               /// <summary>
               ///描述: 服务类型
