@@ -1248,7 +1248,7 @@ namespace FENLARIA.TMS7.DTO.Enum
 		/// <summary>
 		/// Review
 		/// </summary>
-		public static readonly string Review = "20";
+		public static readonly string Review = "30";
 
 	}
 	#endregion

@@ -14,7 +14,7 @@ namespace FENLARIA.TMS7.DTO.Enum
         /// <summary>
         /// 已委托
         /// </summary>
-        public static readonly string Entrust = "20";
+        public static readonly string Entrust = "30";
         /// <summary>
         /// 已接单
         /// </summary>

@@ -17,6 +17,16 @@ public class CodeTableTests
         Assert.Equal(9, ExpressStatus.GetAllStatus().Count);
     }
 
+    [Theory]
+    [InlineData(typeof(CoefficientTypeSC))]
+    [InlineData(typeof(QualityProblemVerify))]
+    [InlineData(typeof(SplitOrderStatusRequirementsRule))]
+    public void CodeClass_GivesEachMemberACodeOfItsOwn(Type codes)
+    {
+        var values = codes.GetFields().Select(f => f.GetValue(null)).ToList();
+        Assert.Equal(values.Count, values.Distinct().Count());
+    }
+
     [Fact]
     public void MercyType_ListsEveryLogTypeInAFreshDictionaryEachCall()
     {
