@@ -10,9 +10,9 @@ namespace FENLARIA.TMS7.DTO.Api
 {
     /// <summary>
     /// Only members marked DataMember take part in DataContract serialization. TRACKING_DATE
-    /// is a required non-nullable DateTime, but the arrival, departure and signed dates are
-    /// non-nullable too, so an omitted value reads as DateTime.MinValue rather than null
-    /// and cannot be told apart from a real date. Code fields such as TRACKING_TYPE_SC,
+    /// is a required non-nullable DateTime. The signed date is non-nullable too, so an omitted
+    /// value reads as DateTime.MinValue rather than null and cannot be told apart from a real
+    /// date; the arrival and departure dates read as null. Code fields such as TRACKING_TYPE_SC,
     /// TRACKING_FROM_SC and IS_STOP_RELATED carry ConvertValue mappings, so they should hold codes
     /// known to those mappings. The ten SPT_UDF fields all share the same DTOEdit group label.
     /// </summary>
@@ -129,25 +129,25 @@ namespace FENLARIA.TMS7.DTO.Api
         /// 预计到站时间
         /// </summary>
         [DataMember]
-        public DateTime EXPECT_ARRIVE_DATE { get; set; }
+        public DateTime? EXPECT_ARRIVE_DATE { get; set; }
 
         /// <summary>
         /// 实际到站时间
         /// </summary>
         [DataMember]
-        public DateTime ACTUAL_ARRIVE_DATE { get; set; }
+        public DateTime? ACTUAL_ARRIVE_DATE { get; set; }
 
         /// <summary>
         /// 预计发站时间
         /// </summary>
         [DataMember]
-        public DateTime EXPECT_DEPART_DATE { get; set; }
+        public DateTime? EXPECT_DEPART_DATE { get; set; }
 
         /// <summary>
         /// 实际发站时间
         /// </summary>
         [DataMember]
-        public DateTime ACTUAL_DEPART_DATE { get; set; }
+        public DateTime? ACTUAL_DEPART_DATE { get; set; }
 
 
         #region 客户特殊属性

@@ -83,22 +83,18 @@ namespace FENLARIA.TMS7.DTO.Event
         [DataMember]
         [DTOEdit("跟踪信息")]
         public decimal? LEAVE_WEIGHBRIDGE { get; set; }
-        /// <summary>
-        /// The four arrive and depart dates are non-nullable, so a date that was never entered
-        /// holds DateTime.MinValue, not null.
-        /// </summary>
         [DataMember]
         [DTOEdit("跟踪信息",CType=DTOEditAttribute.ControlType.DATE)]
-        public DateTime EXPECT_ARRIVE_DATE { get; set; }
+        public DateTime? EXPECT_ARRIVE_DATE { get; set; }
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DATE)]
-        public DateTime ACTUAL_ARRIVE_DATE { get; set; }
+        public DateTime? ACTUAL_ARRIVE_DATE { get; set; }
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DATE)]
-        public DateTime EXPECT_DEPART_DATE { get; set; }
+        public DateTime? EXPECT_DEPART_DATE { get; set; }
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DATE)]
-        public DateTime ACTUAL_DEPART_DATE { get; set; }
+        public DateTime? ACTUAL_DEPART_DATE { get; set; }
         [DataMember]
         [DTOEdit("跟踪信息")]
         public string SPT_UDF1 { get; set; }

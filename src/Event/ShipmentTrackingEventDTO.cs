@@ -112,25 +112,21 @@ namespace FENLARIA.TMS7.DTO.Event
         [DTOEdit("跟踪信息")]
         public decimal? LEAVE_WEIGHBRIDGE { get; set; }
 
-        /// <summary>
-        /// The four expected and actual date fields are non-nullable, so an event that lacks a date
-        /// carries DateTime.MinValue.
-        /// </summary>
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DateTime)]
-        public DateTime EXPECT_ARRIVE_DATE { get; set; }
+        public DateTime? EXPECT_ARRIVE_DATE { get; set; }
 
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DateTime)]
-        public DateTime ACTUAL_ARRIVE_DATE { get; set; }
+        public DateTime? ACTUAL_ARRIVE_DATE { get; set; }
 
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DateTime)]
-        public DateTime EXPECT_DEPART_DATE { get; set; }
+        public DateTime? EXPECT_DEPART_DATE { get; set; }
 
         [DataMember]
         [DTOEdit("跟踪信息", CType = DTOEditAttribute.ControlType.DateTime)]
-        public DateTime ACTUAL_DEPART_DATE { get; set; }
+        public DateTime? ACTUAL_DEPART_DATE { get; set; }
 
         /// <summary>
         /// The stored value is "N" or "Y" even though the control is a TextBox. Other letters have

@@ -18,15 +18,11 @@ namespace FENLARIA.TMS7.DTO.Financials
         [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string INVOICE_GID { get; set; }
 
-        /// <summary>
-        /// The charge type is posted as decimal here but as string in the edit, display and import
-        /// shapes. Code that copies between them has to convert it.
-        /// </summary>
         [DataMember]
         [Required]
         [ConvertValue(typeof(IChargeTypeByInvoiceConvert), "ChargeTypePSC|sysRule")]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.DropDownList)]
-        public decimal CHARGE_TYPE_PSC { get; set; }
+        public string CHARGE_TYPE_PSC { get; set; }
 
         /// <summary>
         /// PRICE, CAL_BASE_NUM and CHARGE all accept negative input, so an adjustment line can

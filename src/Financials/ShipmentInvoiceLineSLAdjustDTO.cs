@@ -25,7 +25,7 @@ namespace FENLARIA.TMS7.DTO.Financials
         [Required]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.Combox)]
         [ConvertValue(typeof(IChargeTypeConvert), "ChargeTypePSC")]
-        public decimal CHARGE_TYPE_PSC { get; set; }
+        public string CHARGE_TYPE_PSC { get; set; }
         /// <summary>
         /// 单价
         /// </summary>

@@ -74,16 +74,16 @@ namespace FENLARIA.TMS7.DTO.Shipment
         public string  HAWB_NO { get; set; }
 
         [DataMember]
-        public DateTime  EXPECT_ARRIVE_DATE { get; set; }
+        public DateTime?  EXPECT_ARRIVE_DATE { get; set; }
 
         [DataMember]
-        public DateTime  ACTUAL_ARRIVE_DATE { get; set; }
+        public DateTime?  ACTUAL_ARRIVE_DATE { get; set; }
 
         [DataMember]
-        public DateTime  EXPECT_DEPART_DATE { get; set; }
+        public DateTime?  EXPECT_DEPART_DATE { get; set; }
 
         [DataMember]
-        public DateTime  ACTUAL_DEPART_DATE { get; set; }
+        public DateTime?  ACTUAL_DEPART_DATE { get; set; }
 
         [DataMember]
         public string  REMARK { get; set; }

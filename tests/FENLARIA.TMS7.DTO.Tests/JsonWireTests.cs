@@ -28,6 +28,19 @@ public class JsonWireTests
     }
 
     [Fact]
+    public void PostedForms_KeepUnsetTrackingDatesEmptyAndTextChargeTypeCodes()
+    {
+        foreach (var type in new[] { typeof(Event.ShipmentTrackingEventDTO), typeof(Event.OrderTrackingEventDTO), typeof(Api.ShipmentTrackingApiDTO), typeof(Shipment.ShipmentTrackingImportDTO) })
+        {
+            var tracking = JsonConvert.DeserializeObject("""{"MAWB_NO":"M1","TRACKING_DATE":"2026-12-01T08:00:00"}""", type);
+            Assert.All(new[] { "EXPECT_ARRIVE_DATE", "ACTUAL_ARRIVE_DATE", "EXPECT_DEPART_DATE", "ACTUAL_DEPART_DATE" }, date => Assert.Null(type.GetProperty(date).GetValue(tracking)));
+        }
+
+        Assert.Equal("N60", JsonConvert.DeserializeObject<Financials.ShipmentInvoiceLineSLAdjustDTO>("""{"CHARGE_TYPE_PSC":"N60"}""").CHARGE_TYPE_PSC);
+        Assert.Equal("S70", JsonConvert.DeserializeObject<Financials.ShipmentInvoiceLineAdjustDTO>("""{"CHARGE_TYPE_PSC":"S70"}""").CHARGE_TYPE_PSC);
+    }
+
+    [Fact]
     public void ExpressPrintOrder_TravelsCamelCaseWithSystemTextJson()
     {
         var json = StjSerializer.Serialize(new PrintOrderInfo { SHIPMENT_GID = "G", MAIL_NO = "M" });
