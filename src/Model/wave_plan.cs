@@ -11,7 +11,7 @@ namespace FENLARIA.TMS7.DTO.Model
     /// </summary>
     [Serializable]
     [Obsolete("请使用创建新的DTO不要使用这个,这个是为了兼容以前的WCF增加的,后续可能会删掉")]
-    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models")]
+    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models", IsReference = true)]
     public class wave_plan
     {
         /// <summary>
@@ -124,8 +124,8 @@ namespace FENLARIA.TMS7.DTO.Model
         }
 
         /// <summary>
-        /// The child rows link back to this plan through their own wave_plan property. When both
-        /// sides are set, the object graph contains a cycle.
+        /// The child rows link back to this plan through their own wave_plan property. The contract
+        /// keeps object references, so a plan and its rows that point back are written once each.
         /// </summary>
         [DataMember(Name = "<wave_plan_order>k__BackingField")]
         public virtual ICollection<wave_plan_order> wave_plan_order { get; set; }

@@ -10,7 +10,7 @@ namespace FENLARIA.TMS7.DTO.Model
     /// </summary>
     [Serializable]
     [Obsolete("请使用创建新的DTO不要使用这个,这个是为了兼容以前的WCF增加的,后续可能会删掉")]
-    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models")]
+    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/FENLARIA.TMS7.Model.Models", IsReference = true)]
     public class wave_plan_result
     {
         /// <summary>

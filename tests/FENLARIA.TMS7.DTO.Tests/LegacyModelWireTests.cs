@@ -57,4 +57,23 @@ public class LegacyModelWireTests
         Assert.Equal("W1", xml.Root.Element(XName.Get("_x003C_WAVE_GID_x003E_k__BackingField", OldNs))?.Value);
         Assert.Equal("W1", Read<v_list_wave_plan_result>(xml).WAVE_GID);
     }
+
+    [Fact]
+    public void WavePlan_WithRowsPointingBackToIt_IsWrittenAndReadBackAsOneGraph()
+    {
+        var plan = new wave_plan { WAVE_GID = "W1" };
+        plan.wave_plan_order.Add(new wave_plan_order { ORDER_GID = "O1", wave_plan = plan });
+        plan.wave_plan_om.Add(new wave_plan_om { wave_plan = plan });
+        var result = new wave_plan_result { wave_plan = plan };
+        result.wave_plan_result_line.Add(new wave_plan_result_line { wave_plan_result = result });
+        plan.wave_plan_result.Add(result);
+
+        var back = Read<wave_plan>(Write(plan));
+
+        Assert.Equal("O1", Assert.Single(back.wave_plan_order).ORDER_GID);
+        Assert.Same(back, back.wave_plan_order.Single().wave_plan);
+        Assert.Same(back, back.wave_plan_om.Single().wave_plan);
+        var resultBack = back.wave_plan_result.Single();
+        Assert.Same(resultBack, resultBack.wave_plan_result_line.Single().wave_plan_result);
+    }
 }
